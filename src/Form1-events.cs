@@ -28,7 +28,7 @@ namespace Cyvanor
         string fingpr2 = "";
         string regaccess = "";
 
-        bool ActivatedApp = true;
+        internal bool ActivatedApp = true;
 
         public Utils U = new Utils();
         public BuyLogic[] buyLogic = new BuyLogic[6];
@@ -38,6 +38,19 @@ namespace Cyvanor
         private char BuyGroupChar = 'A';
         private SellLogic SL = new SellLogic();
         private char SellGroupChar = 'A';
+        public AllyApi allyApi;
+        public AccountData acctData;
+        public GlobalLogic globalLogic;
+        public TiingoApi tiingoApi;
+        public BackTestDlg BTWin;
+        bool TradeEngineRun;
+        bool ScreenerRun;
+        int SpeedTick;
+        int TradeEngineOffSeconds;
+        int ticks15s;
+        int ticks60s;
+        int countActivity;
+        string RecentRepotFqfn;
 
         public Form1()
         {

@@ -349,7 +349,7 @@ namespace Cyvanor {
 				return;
 			}
 
-		Cursor.Current = Cursors.WaitCursor;
+		System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
 		Symbol symbol = new Symbol(this);
 
@@ -487,7 +487,7 @@ namespace Cyvanor {
 		// The progress bar is reset only after all rows are done.
 		Progress(0);
 
-		Cursor.Current = Cursors.Default;
+		System.Windows.Forms.Cursor.Current = Cursors.Default;
 		//shell open name
 		System.Diagnostics.Process.Start(RecentRepotFqfn);
 		}

@@ -273,7 +273,7 @@ namespace Cyvanor
                 if (j.ToString().ToUpper().Equals("FALSE"))
                 {
                     this.dataGridViewProspects.Rows.RemoveAt(i);
-                    Form1.PlayWav("delete");
+                    PlayWav("delete");
                     this.SaveProspectsList();
                     // The backtest chart is redrawn only if its window was already opened.
                     if (this.BTWin != null)
@@ -916,7 +916,7 @@ namespace Cyvanor
                     tradeEngine.SetLogics(globalLogic, buyLogic[0], sellLogic[0]);
                     tradeEngine.SetDates(tSt, tEn);
 
-                    Form1.PlayWav("boomsweep");
+                    PlayWav("boomsweep");
                     if (tradeEngine.TE_Live())
                         acctData.Populate12month(this.dataGridView12Month);
                 }

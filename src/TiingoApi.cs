@@ -153,7 +153,7 @@ namespace Cyvanor
 
         public string FetchSymbol(string sym)
         {
-            string url = "https://api.tiingo.com/tiingo/daily/" + sym +
+            string url = (Environment.GetEnvironmentVariable("TIINGO_URL") ?? "https://api.tiingo.com/") + "tiingo/daily/" + sym +
                 "/prices?token=" + apitoken +
                 "&startDate=1990-1-1&resampleFreq=daily&format=csv";
 

@@ -1,0 +1,9 @@
+namespace Cyvanor
+{
+    /// <summary>
+    /// The type of BackTester.h; it has no members.
+    /// </summary>
+    public class StockData
+    {
+    }
+}
