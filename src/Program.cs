@@ -25,7 +25,7 @@ namespace Cyvanor
         /// </summary>
         public static void Install()
         {
-            string shipped = AppDomain.CurrentDomain.BaseDirectory + "Data" + Path.DirectorySeparatorChar;
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Data") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(Form1.PathData());
             if (!File.Exists(Form1.PathData() + "trans.sq3"))
             {
