@@ -125,9 +125,9 @@ namespace Cyvanor
             cb.SelectedIndex = 0;  // <None>
             if (n == 0) return;
             double d = n / 100.0;
-            // ToString uses the current culture, so the text must match item labels built the same
-            // way, such as "0.5%" against "0,5%".
-            string s = d.ToString();
+            // Two decimals as the item labels have them, such as "0.10%"; ToString uses the current
+            // culture, so a ',' culture gives "0,10%".
+            string s = d.ToString("0.00");
             s += "%";
             if (n == 900)  // special
                 s = "bullish engulfing";

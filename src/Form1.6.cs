@@ -647,9 +647,9 @@ namespace Cyvanor {
 		Default4Dlg defaultDlg = new Default4Dlg(this);
 		defaultDlg.ShowDialog();
 		int level = defaultDlg.Level();
+		if (level <= 0) return;
 
-		// These three values apply whatever level is chosen. Any level other than 1 to 4 changes
-		// only these.
+		// These three values apply to every level. A level other than 1 to 4 changes only these.
 		SL.RSIPercentage = 1.75;
 		SL.Bollinger = 0;
 		SL.BollPercentage = 1.75;
@@ -787,6 +787,7 @@ namespace Cyvanor {
 		}
 		
 		private void SellValueChanged(object sender, EventArgs e) {
+			SellSave();
 			if (checkBoxSellAutoBacktest.Checked)
 				buttonSellBacktest_Click(null, null);
 		}

@@ -344,30 +344,30 @@ namespace Cyvanor
                             {
                                 if (screenMA_GSD)
                                 { // Greater, Less, or Equal to
-                                    if (Screen_MA_days == 50 && U.StringToDouble(sma50) <= Screen_MA_days) // this one if greater
+                                    if (Screen_MA_days == 50 && clo <= U.StringToDouble(sma50)) // this one if greater
                                     { // outside 
                                         continue; // skip
                                     }
-                                    if (Screen_MA_days == 100 && U.StringToDouble(sma100) <= Screen_MA_days)
+                                    if (Screen_MA_days == 100 && clo <= U.StringToDouble(sma100))
                                     { // outside 
                                         continue; // skip
                                     }
-                                    if (Screen_MA_days == 200 && U.StringToDouble(sma200) <= Screen_MA_days)
+                                    if (Screen_MA_days == 200 && clo <= U.StringToDouble(sma200))
                                     { // outside 
                                         continue; // skip
                                     }
                                 }
                                 else
                                 { // Less or Greater
-                                    if (Screen_MA_days == 50 && U.StringToDouble(sma50) >= Screen_MA_days)
+                                    if (Screen_MA_days == 50 && clo >= U.StringToDouble(sma50))
                                     { // outside 
                                         continue; // skip
                                     }
-                                    if (Screen_MA_days == 100 && U.StringToDouble(sma100) >= Screen_MA_days)
+                                    if (Screen_MA_days == 100 && clo >= U.StringToDouble(sma100))
                                     { // outside 
                                         continue; // skip
                                     }
-                                    if (Screen_MA_days == 200 && U.StringToDouble(sma200) >= Screen_MA_days)
+                                    if (Screen_MA_days == 200 && clo >= U.StringToDouble(sma200))
                                     { // outside 
                                         continue; // skip
                                     }

@@ -183,9 +183,7 @@ namespace Cyvanor
                 if (!(quickLook.Length > 1))
                     return;
             }
-            // The search starts after fromIndex, so a call with 0 never checks row 0, and Next
-            // starts two rows below the selection.
-            for (Int32 i = fromIndex + 1; i < dataGridViewSymbolCatalog.Rows.Count; i++)
+            for (Int32 i = fromIndex; i < dataGridViewSymbolCatalog.Rows.Count; i++)
             {
                 String celValue = dataGridViewSymbolCatalog[0, i].Value.ToString().ToUpper();
                 if (isAllUpper)

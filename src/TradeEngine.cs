@@ -375,8 +375,7 @@ namespace Cyvanor
                                 dgv[5, DGrowN].Value = "";
                                 dgv[6, DGrowN].Value = f1.U.DollarComma(price);
                                 dgv[7, DGrowN].Value = f1.U.DollarComma(price - price_bought);
-                                // This holds only the last trade's P/L, not a running sum.
-                                RunningTotal_ProfitLoss = price - price_bought;
+                                RunningTotal_ProfitLoss += price - price_bought;
                                 if (!profit) dgv[7, DGrowN].Style.ForeColor = Color.Red;
                                 // Scrolls and repaints the grid every 50 rows so that long runs
                                 // show progress.
@@ -714,7 +713,7 @@ namespace Cyvanor
             if (bl.VolDays > 1) vxdayav = ticker.Ind.smaVolume(i - 1, bl.VolDays);
             else vxdayav = ticker.volume(i - 1);
 
-            double ref_vol = 1 + (bl.VolPercentage / 100);
+            double ref_vol = 1 + (bl.VolPercentage / 100.0);
 
             if (vtoday > vxdayav * ref_vol) retval = true;
 
@@ -738,16 +737,16 @@ namespace Cyvanor
             double lo = ticker.Ind.lowestLow(i, 260);
             double hi = ticker.Ind.highestHigh(i, 260);
 
-            double p00 = 1 + (bl.Above52WkLo / 100);
-            double p01 = 1 - (bl.Below52WkHi / 100);
+            double p00 = 1 + (bl.Above52WkLo / 100.0);
+            double p01 = 1 - (bl.Below52WkHi / 100.0);
             if (bl.wk52Range && price >= p00 * lo && price <= p01 * hi)
                 retval = true;
 
 
             // Example: a low of 40 with settings 5 and 10 accepts prices from 38 up to, but not
             // including, 44.
-            double p02 = 1 - (bl.wk52BottomLow / 100);
-            double p03 = 1 + (bl.wk52BottomHi / 100);
+            double p02 = 1 - (bl.wk52BottomLow / 100.0);
+            double p03 = 1 + (bl.wk52BottomHi / 100.0);
 
             if (bl.wk52Bottom && price >= p02 * lo && price < p03 * lo)
                 retval = true;
