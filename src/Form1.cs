@@ -391,14 +391,11 @@ namespace Cyvanor
                     int num = 1 + this.dataGridViewProspects.ColumnCount + 1;
                     if (array.Length == num)
                     {
-                        dataGridViewProspects.Rows.Add(new object[]
-                        {
-                            "",
-                            "",
-                            "",
-                            "",
-                            ""
-                        });
+                        // The cells get their values before the row is added, so the
+                        // SelectionChanged handler that the first row raises can read them.
+                        DataGridViewRow row = new DataGridViewRow();
+                        row.CreateCells(dataGridViewProspects, "", "", "", "", "");
+                        dataGridViewProspects.Rows.Add(row);
                         // 0 ↔EnableColumn
                         // 1 ↔SymbolColumn
                         // 2 ↔DisplayColumn
