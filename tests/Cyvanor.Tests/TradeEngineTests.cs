@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Cyvanor.Tests
+{
+    public class TradeEngineTests
+    {
+        /// <summary>
+        /// Prospects KO and XOM (group A), MSFT disabled and T in group B; buy group A enabled with
+        /// its filters off, so it fires on any price; market buys.
+        /// </summary>
+        static Form1 StartWithRules(string host)
+        {
+            Program.Install();
+            File.WriteAllLines(Form1.PathData() + "ProspectList.csv", new[] { "0;True;KO;True;A;True;", "1;False;MSFT;True;A;True;", "2;True;T;True;B;True;", "3;True;XOM;True;AB;True;" });
+            new BuyLogic { BuyGroupChar = 'A', Enable = true, Name = "Always", MA3days = 0, RsiRangeMin = 0, RsiRangeMax = 100, ObvDays = 0, VolDays = 0 }.SaveFile();
+            Form1 f = App.Start(host);
+            App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value = 30;
+            App.Get<ComboBox>(f, "comboBoxGlobalBuyLimitOrders").SelectedIndex = 0;
+            return f;
+        }
+
+        static void Cleanup(Form1 f, int speed, int buyType)
+        {
+            if (App.Get<bool>(f, "TradeEngineRun"))
+                App.Dialogs(d => App.Close(d, DialogResult.Yes), () => App.Click(f, "buttonTradeEngine_Click"));
+            App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value = speed;
+            App.Get<ComboBox>(f, "comboBoxGlobalBuyLimitOrders").SelectedIndex = buyType;
+            File.Delete(Form1.PathData() + "ProspectList.csv");
+            new BuyLogic { BuyGroupChar = 'A' }.SaveFile();
+            App.Stop(f);
+        }
+
+        static void Ticks(Form1 f, int n)
+        {
+            for (int i = 0; i < n; i++)
+                App.Call(f, "timer1S_Tick", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void EngineBuysEnabledProspectsAndShowsThemOnAccountTab()
+        {
+            Form1 f = StartWithRules(App.Open);
+            try
+            {
+                DataGridView trans = App.Get<DataGridView>(f, "dataGridViewTransDB");
+                int before = trans.RowCount;
+                var asked = App.Dialogs(d => App.Close(d, DialogResult.Yes), () => App.Get<ToolStripMenuItem>(f, "tradeEngineStopStartToolStripMenuItem").PerformClick());
+                Assert.Contains("START the Trade Engine", Assert.Single(asked));
+                Assert.True(App.Get<bool>(f, "TradeEngineRun"));
+                Assert.False(App.Get<TabPage>(f, "tabPageSetup").Enabled);
+                Assert.False(App.Get<DateTimePicker>(f, "dateTimePickerAccountRefDate").Enabled);
+
+                // While the engine runs the reference date is refused.
+                DateTimePicker refDate = App.Get<DateTimePicker>(f, "dateTimePickerAccountRefDate");
+                DateTime kept = refDate.Value;
+                refDate.Value = new DateTime(2023, 5, 5);
+                Assert.Equal(kept, refDate.Value);
+
+                // First pass on the first tick: one buy (KO), then the account refresh at tick 10,
+                // the second pass (XOM) at tick 31.
+                Ticks(f, 10);
+                Assert.Equal(before + 1, trans.RowCount);
+                Assert.Equal("KO", trans[0, 0].Value);
+                DataGridView orders = App.Get<DataGridView>(f, "dataGridViewAccountOrders");
+                Assert.Contains(orders.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[3].Value == "KO" && (string)r.Cells[6].Value == "Filled");
+                Ticks(f, 21);
+                Assert.Equal(before + 2, trans.RowCount);
+                Assert.Equal("XOM", trans[0, 0].Value);
+                Assert.DoesNotContain(trans.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "MSFT" || (string)r.Cells[0].Value == "T");
+                string log = File.ReadAllText(Form1.PathLogs() + "Log_Trade.txt");
+                Assert.Contains("buy " + trans[2, 0].Value + " shares of XOM with Always", log);
+
+                App.Click(f, "buttonAccountRefresh_Click");
+                DataGridView hold = App.Get<DataGridView>(f, "dataGridViewAccountHoldings");
+                foreach (string s in new[] { "KO", "XOM" })
+                    Assert.Contains(hold.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[2].Value == s && r.DefaultCellStyle.ForeColor == System.Drawing.Color.Blue);
+
+                App.Dialogs(d => App.Close(d, DialogResult.Yes), () => App.Click(f, "buttonTradeEngine_Click"));
+                Assert.False(App.Get<bool>(f, "TradeEngineRun"));
+                Assert.True(App.Get<TabPage>(f, "tabPageSetup").Enabled);
+            }
+            finally { Cleanup(f, 120, 6); }
+        }
+
+        [Fact]
+        public void ClosedMarketPassPlacesNothing()
+        {
+            Form1 f = StartWithRules(App.Closed);
+            try
+            {
+                DataGridView trans = App.Get<DataGridView>(f, "dataGridViewTransDB");
+                int before = trans.RowCount;
+                App.Dialogs(d => App.Close(d, DialogResult.Yes), () => App.Click(f, "buttonTradeEngine_Click"));
+                string shown = null;
+                ToolStripStatusLabel activity = App.Get<ToolStripStatusLabel>(f, "toolStripStatusLabelActivity");
+                activity.TextChanged += (s, e) => shown = shown ?? (activity.Text.Contains("Markets are closed") ? activity.Text : null);
+                Ticks(f, 1);
+                Assert.NotNull(shown);
+                Assert.Equal(before, trans.RowCount);
+            }
+            finally { Cleanup(f, 120, 6); }
+        }
+    }
+}
