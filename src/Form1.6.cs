@@ -334,6 +334,9 @@ namespace Cyvanor {
 				if (soundsToolStripMenuItem.Checked) {
 					SoundPlayer player = new SoundPlayer();
 					player.SoundLocation = PathExe() + wav + ".wav";
+					// Loading first makes a missing file throw here, inside this try; Mono's Play
+					// would load it on a worker thread, where the exception ends the program.
+					player.Load();
 					player.Play();
 				}
 			} catch (Exception ex) { LogEx(ex); }
