@@ -185,6 +185,8 @@ namespace Cyvanor
             }
             // The search starts after fromIndex, so a call with 0 never checks row 0, and Next
             // starts two rows below the selection.
+            // Mono keeps earlier rows selected despite MultiSelect = false, and SelectedRows[0] then
+            // need not be the row found, so each match clears the selection first.
             for (Int32 i = fromIndex + 1; i < dataGridViewSymbolCatalog.Rows.Count; i++)
             {
                 String celValue = dataGridViewSymbolCatalog[0, i].Value.ToString().ToUpper();
@@ -193,6 +195,7 @@ namespace Cyvanor
                     if ( ! celValue.StartsWith(tmpUpper))
                         continue;
 
+                    dataGridViewSymbolCatalog.ClearSelection();
                     dataGridViewSymbolCatalog.Rows[i].Selected = true;
                     dataGridViewSymbolCatalog.FirstDisplayedScrollingRowIndex = i;
                     return;
@@ -204,6 +207,7 @@ namespace Cyvanor
                     if ( ! celValue.Contains(tmpUpper) && !dataGridViewSymbolCatalog[5, i].Value.ToString().ToUpper().Contains(tmpUpper))
                         continue;
                    
+                    dataGridViewSymbolCatalog.ClearSelection();
                     dataGridViewSymbolCatalog.Rows[i].Selected = true;
                     dataGridViewSymbolCatalog.FirstDisplayedScrollingRowIndex = i;
                     return;
@@ -404,13 +408,14 @@ namespace Cyvanor
                         // 2 ↔DisplayColumn
                         // 3 ↔GroupColumn
                         // 4 ↔SymbolCatalogSymbolColumn
-                        this.dataGridViewProspects[0, i].Value = array[1];
+                        // The tick boxes get bools: Mono draws a "True" string as a clear box.
+                        this.dataGridViewProspects[0, i].Value = Convert.ToBoolean(array[1]);
                         this.dataGridViewProspects[1, i].Value = array[2];
-                        this.dataGridViewProspects[2, i].Value = array[3];
+                        this.dataGridViewProspects[2, i].Value = Convert.ToBoolean(array[3]);
                         // The group is upper-cased on load, so group letters compare the same
                         // however they were typed.
                         this.dataGridViewProspects[3, i].Value = array[4].ToUpper();
-                        this.dataGridViewProspects[4, i].Value = array[5];
+                        this.dataGridViewProspects[4, i].Value = Convert.ToBoolean(array[5]);
                         i++;
                     }
                 }
@@ -481,6 +486,7 @@ namespace Cyvanor
                     // #0 ↔ SymbolCatalogSymbolColumn
                     if (dataGridViewSymbolCatalog[0, i].Value.ToString().ToUpper().Equals(sym))
                     {
+                        this.dataGridViewSymbolCatalog.ClearSelection();
                         this.dataGridViewSymbolCatalog.Rows[i].Selected = true;
                         this.dataGridViewSymbolCatalog.FirstDisplayedScrollingRowIndex = i;
                         break;
@@ -496,11 +502,13 @@ namespace Cyvanor
         // Prospects @ClickRow
         private void dataGridViewProspects_SelectionChanged(object sender, EventArgs e)
         {
-            // Throws if the selection is cleared, for example while the grid is cleared or
-            // refilled.
+            // Mono raises this with no row selected while it clears or moves the selection.
+            if (dataGridViewProspects.SelectedRows.Count == 0)
+                return;
             int rowIndex = dataGridViewProspects.SelectedRows[0].Index;
             // #1 ↔ SymbolColumn
-            String symbol = dataGridViewProspects[1, rowIndex].Value.ToString();
+            // Convert gives "" for a new row: Mono selects the first row added before its values are set.
+            String symbol = Convert.ToString(dataGridViewProspects[1, rowIndex].Value);
             SelectMasterSymbol(symbol);
         }
 
@@ -594,6 +602,8 @@ namespace Cyvanor
 
         private void dataGridViewProspects_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A ticked box is only an edit until committed; commit it so the save writes it.
+            dataGridViewProspects.CommitEdit(DataGridViewDataErrorContexts.Commit);
             this.SaveProspectsList();
         }
         private void dataGridViewProspects_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
