@@ -45,5 +45,34 @@ namespace Cyvanor.Tests
             }
             finally { App.Stop(f); System.IO.File.Delete(Form1.PathData() + "ProspectList.csv"); }
         }
+
+        [Fact]
+        public void DryRunTotalAddsUpEveryTrade()
+        {
+            Form1 f = App.Start();
+            try
+            {
+                // Rises 30% over ten days, then falls back: each cycle after the hold-off buys and sells.
+                TradeEngineTests.History("TSTC", 400, k => { double p = 100 + 3 * (k % 20 < 10 ? k % 20 : 20 - k % 20); return string.Format("{0},{1},{2},{0},1000", p, p + 0.5, p - 0.5); });
+                Symbol s = new Symbol(f);
+                s.Load("TSTC");
+                BuyLogic bl;
+                object e = TradeEngineTests.Engine(f, s, out bl);
+                bl.Enable = App.Get<SellLogic>(e, "sl").Enable = true;
+                bl.MA3days = bl.ObvDays = bl.VolDays = bl.Above52WkLo = bl.Below52WkHi = 0;
+                bl.RsiRangeMin = 0;
+                bl.RsiRangeMax = 100;
+                DataGridView g = new DataGridView();
+                for (int c = 0; c < 8; c++) g.Columns.Add("c" + c, "c" + c);
+                App.Call(e, "SetDates", new DateTime(2000, 1, 1), DateTime.Now);
+                App.Call(e, "ZeroRunningTotals");
+                App.Call(e, "Backtest", null, g);
+                double sum = g.Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells[5].Value == "")
+                    .Sum(r => double.Parse(r.Cells[7].Value.ToString().Replace("$", "").Replace(",", "").Replace(" ", ""), System.Globalization.CultureInfo.InvariantCulture));
+                Assert.True(g.Rows.Count > 3, "needs more than one trade");
+                Assert.Equal(sum, (double)e.GetType().GetField("RunningTotal_ProfitLoss").GetValue(e), 2);
+            }
+            finally { App.Stop(f); }
+        }
     }
 }

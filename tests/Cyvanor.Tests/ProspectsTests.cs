@@ -44,17 +44,21 @@ namespace Cyvanor.Tests
             {
                 DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
                 TextBox box = App.Get<TextBox>(f, "textBoxProspectSearch");
+                // The search checks the first row too.
+                box.Text = "A";
+                Assert.Equal("AAPL", cat[0, Selected(f)].Value);
                 box.Text = "NV";
                 Assert.Equal("NVDA", cat[0, Selected(f)].Value);
 
-                // Mixed case searches the descriptions too; Next moves on to a later match.
+                // Mixed case searches the descriptions too; Next moves on to the following match,
+                // skipping none (NVIDIA and Intel stand next to each other).
                 box.Text = "Corp";
                 int first = Selected(f);
-                Assert.Contains("CORP", cat[5, first].Value.ToString().ToUpper());
+                Assert.Equal("MSFT", cat[0, first].Value);
                 App.Click(f, "buttonProspectSearchNext_Click");
-                int next = Selected(f);
-                Assert.True(next > first);
-                Assert.Contains("CORP", cat[5, next].Value.ToString().ToUpper());
+                Assert.Equal("NVDA", cat[0, Selected(f)].Value);
+                App.Click(f, "buttonProspectSearchNext_Click");
+                Assert.Equal("INTC", cat[0, Selected(f)].Value);
                 App.Click(f, "buttonProspectSearchFirst_Click");
                 Assert.Equal(first, Selected(f));
 

@@ -69,5 +69,41 @@ namespace Cyvanor.Tests
             }
             finally { App.Stop(f); }
         }
+
+        static int IndexOf(ComboBox cb, string item)
+        {
+            return cb.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf(item);
+        }
+
+        static void Quote(string sym, double cl, double yield, double adp50)
+        {
+            File.WriteAllText(Form1.PathScreener() + "Quote_" + sym + ".xml", string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                "<response><quotes><quote><symbol>{0}</symbol><cl>{1}</cl><wk52hi>200</wk52hi><wk52lo>1</wk52lo><beta>1.0</beta>" +
+                "<adp_50>{3}</adp_50><adp_100>{3}</adp_100><adp_200>{3}</adp_200><yield>{2}</yield><pe>10</pe><name>{0} Inc</name></quote></quotes>" +
+                "<error>Success</error></response>\n\n_Fetched_x\n\n", sym, cl, yield, adp50));
+        }
+
+        [Fact]
+        public void ScreenYieldAndMovingAverageCompareWithTheQuote()
+        {
+            Form1 f = App.Start();
+            try
+            {
+                foreach (string p in Directory.GetFiles(Form1.PathScreener(), "Quote_*.xml")) File.Delete(p);
+                Quote("YLOW", 60, 2.5, 50);
+                Quote("YHIA", 60, 3.5, 50);
+                Quote("YHIB", 40, 3.5, 50);
+                ComboBox y = App.Get<ComboBox>(f, "comboBoxScreenYield");
+                y.SelectedIndex = IndexOf(y, "Yield > 3.0");
+                ComboBox ma = App.Get<ComboBox>(f, "comboBoxScreenDayMA");
+                ma.SelectedIndex = IndexOf(ma, "Current price  > 50 Day MA");
+                foreach (string c in new[] { "comboBoxScreen52wk", "comboBoxScreenBeta", "comboBoxScreenPE" })
+                    App.Get<ComboBox>(f, c).SelectedIndex = 0;
+                App.Click(f, "buttonScreenStart_Click");
+                DataGridView g = App.Get<DataGridView>(f, "dataGridViewScreen");
+                Assert.Equal(new[] { "YHIA" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToArray());
+            }
+            finally { App.Stop(f); }
+        }
     }
 }

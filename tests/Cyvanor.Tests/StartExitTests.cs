@@ -15,11 +15,16 @@ namespace Cyvanor.Tests
         public void FirstStartCreatesRulesAndShowsGlobalDefaults()
         {
             Program.Install();
-            foreach (string r in RuleFiles) File.Delete(Form1.PathData() + r);
+            string[] laid = RuleFiles.Concat(new[] { "trans.sq3", "MasterSymbolCatalog.csv" }).ToArray();
+            foreach (string r in laid) File.Delete(Form1.PathData() + r);
             Form1 f = App.Start();
             try
             {
-                foreach (string r in RuleFiles) Assert.True(File.Exists(Form1.PathData() + r), r);
+                foreach (string r in laid) Assert.True(File.Exists(Form1.PathData() + r), r);
+                DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
+                Assert.True(cat.RowCount > 30);
+                Assert.Equal("AAPL", cat[0, 0].Value);
+                Assert.Equal(8, App.Get<TabControl>(f, "tabControlEditSellRule1").TabCount);
                 foreach (string d in new[] { Form1.PathLogs(), Form1.PathReports(), Form1.PathHistoric(), Form1.PathScreener() })
                     Assert.True(Directory.Exists(d), d);
                 Assert.Equal(120, App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value);

@@ -1,3 +1,4 @@
+using System.Text;
 using System;
 using System.IO;
 using System.Linq;
@@ -103,6 +104,56 @@ namespace Cyvanor.Tests
                 Assert.Equal(before, trans.RowCount);
             }
             finally { Cleanup(f, 120, 6); }
+        }
+
+        /// <summary>Writes a price history the program takes as fetched today.</summary>
+        internal static void History(string sym, int n, Func<int, string> row)
+        {
+            StringBuilder sb = new StringBuilder("date,close,high,low,open,volume,adjClose,adjHigh,adjLow,adjOpen,adjVolume,divCash,splitFactor\n");
+            for (int k = 0; k < n; k++)
+                sb.Append(new DateTime(2020, 1, 1).AddDays(k).ToString("yyyy-MM-dd") + "," + row(k) + ",0,0,0,0,0,0.0,1.0\n");
+            File.WriteAllText(Form1.PathHistoric() + "Stock_" + sym + "_.csv", sb.ToString());
+        }
+
+        internal static object Engine(Form1 f, Symbol s, out BuyLogic bl)
+        {
+            object e = Activator.CreateInstance(typeof(Form1).Assembly.GetType("Cyvanor.TradeEngine"), f);
+            App.Call(e, "SetLogics", f.globalLogic, f.buyLogic[0], f.sellLogic[0]);
+            App.Call(e, "SetTicker", true, s, true, "A", true);
+            bl = App.Get<BuyLogic>(e, "bl");
+            return e;
+        }
+
+        [Fact]
+        public void VolumeAnd52WeekMarginsAreApplied()
+        {
+            Form1 f = App.Start();
+            try
+            {
+                // 30 bars at 100 (low 90, high 110, volume 1000); the last at 92 on volume 1200.
+                History("TSTV", 30, k => k < 29 ? "100,110,90,100,1000" : "92,93,91,92,1200");
+                Symbol s = new Symbol(f);
+                s.Load("TSTV");
+                BuyLogic bl;
+                object e = Engine(f, s, out bl);
+                bl.VolDays = 1;
+                bl.VolPercentage = 50;
+                Assert.False((bool)App.Call(e, "bl_volume", 29));
+                bl.VolPercentage = 10;
+                Assert.True((bool)App.Call(e, "bl_volume", 29));
+                bl.wk52Range = true;
+                bl.wk52Bottom = false;
+                bl.Above52WkLo = 5;
+                Assert.False((bool)App.Call(e, "bl_52wk", 29, false));
+                bl.Above52WkLo = 2;
+                Assert.True((bool)App.Call(e, "bl_52wk", 29, false));
+                bl.wk52Range = false;
+                bl.wk52Bottom = true;
+                bl.wk52BottomLow = 0;
+                bl.wk52BottomHi = 2;
+                Assert.False((bool)App.Call(e, "bl_52wk", 29, false));
+            }
+            finally { App.Stop(f); }
         }
     }
 }
