@@ -2,11 +2,12 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace Cyvanor.Tests
 {
-    /// <summary>Prospects tab: catalog search, the prospect list, its flags and groups, backtest refusals.</summary>
+    /// <summary>Prospects tab: catalog search, the prospect list, its flags and groups, the backtest chart and its refusals.</summary>
     public class ProspectsTests
     {
         static readonly string List = Form1.PathData() + "ProspectList.csv";
@@ -134,6 +135,64 @@ namespace Cyvanor.Tests
                 Assert.Null(App.Get<BackTestDlg>(f, "BTWin"));
             }
             finally { App.Stop(f); File.Delete(List); }
+        }
+
+        [Fact]
+        public void BacktestChartDrawsHistoryMarksTradesAndInfoFollowsMouse()
+        {
+            File.Delete(List);
+            Form1 f = App.Start();
+            BackTestDlg bt = null;
+            try
+            {
+                Add(f, "MSFT");
+                f.buyLogic[0].Enable = f.sellLogic[0].Enable = true;
+                f.buyLogic[0].SaveFile();
+                f.sellLogic[0].SaveFile();
+                DataGridView pros = App.Get<DataGridView>(f, "dataGridViewProspects");
+                Assert.Empty(App.Dialogs(d => App.Close(d), () => App.Call(f, "dataGridViewProspects_CellDoubleClick", pros, new DataGridViewCellEventArgs(1, 0))));
+                bt = App.Get<BackTestDlg>(f, "BTWin");
+                Chart chart = App.Get<Chart>(bt, "chartU");
+
+                // One candle (high, low, open, close) per day of the price file in the window 2018-01-01..2020-01-01.
+                string[][] days = File.ReadLines(Form1.PathHistoric() + "Stock_MSFT_.csv").Skip(1).Select(l => l.Split(','))
+                    .Where(c => string.Compare(c[0], "2018-01-01") >= 0 && string.Compare(c[0], "2020-01-01") <= 0).ToArray();
+                DataPoint[] points = chart.Series["ohlc"].Points.ToArray();
+                Assert.True(days.Length > 500);
+                for (int i = 0; i < days.Length; i++)
+                    Assert.Equal(new[] { days[i][2], days[i][3], days[i][4], days[i][1] }.Select(double.Parse), points[i].YValues);
+                Assert.Equal(days.Length, chart.Series["volume"].Points.Count);
+
+                // The buys and sells are marked after the candles and summed up.
+                Assert.True(points.Length > days.Length && chart.Annotations.Count == points.Length - days.Length);
+                Assert.Contains("Trades", App.Get<Label>(bt, "labelPL").Text);
+
+                // The mouse over candle 300 shows that bar.
+                Axis x = chart.ChartAreas["aOhlc"].AxisX;
+                double v0 = x.PixelPositionToValue(0), v1 = x.PixelPositionToValue(1);
+                int px = (int)Math.Round((points[300].XValue - v0) / (v1 - v0));
+                App.Call(bt, "chartU_MouseMove", chart, new MouseEventArgs(MouseButtons.None, 0, px, 100, 0));
+                string[] bar = days[300];
+                Assert.Equal(string.Format("Date: {0}       Volume: {1:N0}\nOpen: ${2:N2}   Close:  ${3:N2}\nHigh: ${4:N2}   Low:    ${5:N2}",
+                    bar[0], double.Parse(bar[5]), double.Parse(bar[4]), double.Parse(bar[1]), double.Parse(bar[2]), double.Parse(bar[3])),
+                    string.Join("\n", App.Get<Label>(bt, "labelInfo1").Text.Split('\n').Take(3)));
+                Assert.StartsWith("RSI(14) ", App.Get<Label>(bt, "labelInfo2").Text);
+
+                // Another span and start redraw the window: "1 Month" from June 2019 is 2019-06-01..2019-07-01.
+                App.Get<ComboBox>(bt, "comboBoxTimeSpan").SelectedIndex = 0;
+                App.Get<DateTimePicker>(bt, "dateTimePickerStart").Value = new DateTime(2019, 6, 15);
+                int june = File.ReadLines(Form1.PathHistoric() + "Stock_MSFT_.csv").Count(l => string.Compare(l, "2019-06-01") >= 0 && string.Compare(l, "2019-07-02") < 0);
+                Assert.Equal("MSFT  (" + june + " days)", chart.Titles[0].Text);
+            }
+            finally
+            {
+                f.buyLogic[0].Enable = f.sellLogic[0].Enable = false;
+                f.buyLogic[0].SaveFile();
+                f.sellLogic[0].SaveFile();
+                if (bt != null) bt.CloseIt();
+                App.Stop(f);
+                File.Delete(List);
+            }
         }
     }
 }
