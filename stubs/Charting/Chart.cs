@@ -147,25 +147,26 @@ namespace System.Windows.Forms.DataVisualization.Charting
             double lo, hi;
             a.AxisX.Range(out lo, out hi);
             float w = Math.Max(1f, (float)(0.7 * r.Width / (hi - lo)));
+            Func<double, float> px = a.AxisX.ToPixel(), py = a.AxisY.ToPixel();
             foreach (DataPoint p in s.Points)
             {
-                float x = a.AxisX.ValueToPixel(p.XValue);
+                float x = px(p.XValue);
                 double[] y = p.YValues;
                 if (s.ChartType == SeriesChartType.Candlestick)
                 {
-                    float top = a.AxisY.ValueToPixel(Math.Max(y[2], y[3]));
-                    float bottom = a.AxisY.ValueToPixel(Math.Min(y[2], y[3]));
+                    float top = py(Math.Max(y[2], y[3]));
+                    float bottom = py(Math.Min(y[2], y[3]));
                     using (Pen pen = new Pen(Color.FromName(s[y[3] >= y[2] ? "PriceUpColor" : "PriceDownColor"] ?? "Black")))
                     using (Brush b = new SolidBrush(pen.Color))
                     {
-                        g.DrawLine(pen, x, a.AxisY.ValueToPixel(y[0]), x, a.AxisY.ValueToPixel(y[1]));
+                        g.DrawLine(pen, x, py(y[0]), x, py(y[1]));
                         g.FillRectangle(b, x - w / 2, top, w, Math.Max(1f, bottom - top));
                     }
                 }
                 else
                 {
-                    float zero = a.AxisY.ValueToPixel(0);
-                    float v = a.AxisY.ValueToPixel(y[0]);
+                    float zero = py(0);
+                    float v = py(y[0]);
                     using (Brush b = new SolidBrush(p.Color.IsEmpty ? s.Color : p.Color))
                         g.FillRectangle(b, x - w / 2, Math.Min(v, zero), w, Math.Max(1f, Math.Abs(zero - v)));
                 }
@@ -257,22 +258,30 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>The axis value at a pixel of the chart control (x for the X axis, y for the Y axis).</summary>
         public double PixelPositionToValue(double position)
         {
-            return Map(position, true);
+            double lo, start, scale;
+            Scale(out lo, out start, out scale);
+            return lo + (position - start) / scale;
         }
 
-        internal float ValueToPixel(double value)
+        /// <summary>
+        /// The map from an axis value to a pixel. The range is worked out once here, not for each
+        /// value, since it reads every point of the area.
+        /// </summary>
+        internal Func<double, float> ToPixel()
         {
-            return (float)Map(value, false);
+            double lo, start, scale;
+            Scale(out lo, out start, out scale);
+            return v => (float)(start + (v - lo) * scale);
         }
 
-        /// <summary>Values run from the plot's left (X) or bottom (Y) edge; back maps a pixel to a value.</summary>
-        double Map(double v, bool back)
+        /// <summary>Values run from the plot's left (X) or bottom (Y) edge: pixel = start + (value - lo) * scale.</summary>
+        void Scale(out double lo, out double start, out double scale)
         {
-            double lo, hi;
+            double hi;
             Range(out lo, out hi);
             RectangleF r = area.PlotRect();
-            double start = vertical ? r.Bottom : r.Left, scale = (vertical ? -r.Height : r.Width) / (hi - lo);
-            return back ? lo + (v - start) / scale : start + (v - lo) * scale;
+            start = vertical ? r.Bottom : r.Left;
+            scale = (vertical ? -r.Height : r.Width) / (hi - lo);
         }
 
         /// <summary>
@@ -283,6 +292,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             double lo, hi;
             Range(out lo, out hi);
+            Func<double, float> toPixel = ToPixel();
             Font font = SystemFonts.DefaultFont;
             if (vertical)
             {
@@ -294,7 +304,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     for (double v = Math.Ceiling(lo / step) * step; v <= hi; v += step)
                     {
-                        float y = ValueToPixel(v);
+                        float y = toPixel(v);
                         string s = v.ToString("#,0.##");
                         g.DrawLine(pen, r.Left, y, r.Right, y);
                         g.DrawString(s, font, Brushes.DimGray, r.Left - 2 - g.MeasureString(s, font).Width, y - 7);
@@ -307,7 +317,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     double v = lo + (hi - lo) * (i + 0.5) / 5;
                     string s = LabelStyle.Format != null ? DateTime.FromOADate(v).ToString(LabelStyle.Format) : v.ToString("0.##");
-                    float x = ValueToPixel(v);
+                    float x = toPixel(v);
                     g.DrawLine(Pens.Gray, x, r.Bottom, x, r.Bottom + 3);
                     g.DrawString(s, font, Brushes.DimGray, x - g.MeasureString(s, font).Width / 2, r.Bottom + 3);
                 }
@@ -438,10 +448,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         internal void Paint(Graphics g, Font font, Rectangle bounds)
         {
-            float px = AxisX.ValueToPixel(AnchorDataPoint.XValue);
-            float py = AxisY.ValueToPixel(AnchorDataPoint.YValues[0]);
+            float px = AxisX.ToPixel()(AnchorDataPoint.XValue);
+            Func<double, float> toY = AxisY.ToPixel();
+            float py = toY(AnchorDataPoint.YValues[0]);
             SizeF s = g.MeasureString(Text, font) + new SizeF(4, 2);
-            float top = double.IsNaN(Y) ? py - s.Height - 12 : AxisY.ValueToPixel(Y);
+            float top = double.IsNaN(Y) ? py - s.Height - 12 : toY(Y);
             RectangleF box = new RectangleF(Math.Max(bounds.Left, Math.Min(px - s.Width / 2, bounds.Right - s.Width)),
                 Math.Max(bounds.Top, Math.Min(top, bounds.Bottom - s.Height)), s.Width, s.Height);
             using (Pen pen = new Pen(LineColor))
