@@ -166,6 +166,7 @@ namespace Cyvanor
                     toolStripProgressBar1.Value = 0;
                     buttonScreenerStop.Hide();
                     buttonBuildScreenCache.Show();
+                    dataGridViewSymbolCatalog.Show();
                     EnableDisableControlsForLongScans(true);
                     Cursor.Current = Cursors.Default;
                     LogEvent("Finished Rebuild Screen Cache Errors: " + c_error);

@@ -33,6 +33,12 @@ namespace Cyvanor.Tests
                 });
                 int first = Directory.GetFiles(Form1.PathScreener()).Length;
                 Assert.InRange(first, 1, symbols - 1);
+                // The catalog, hidden for the scan, is back on the Prospects tab.
+                DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
+                TabControl tabs = App.Get<TabControl>(f, "tabControlEditSellRule1");
+                tabs.SelectedIndex = 1;
+                Assert.True(cat.Visible);
+                tabs.SelectedIndex = 2;
 
                 // A second build fetches only what is not there from today.
                 App.Dialogs(d => App.Close(d, DialogResult.Yes), () => App.Click(f, "buttonBuildScreenCache_Click"));
@@ -63,9 +69,9 @@ namespace Cyvanor.Tests
                 string sym = screen[0, 0].Value.ToString();
                 screen.Rows[0].Selected = true;
                 App.Call(f, "dataGridViewScreen_CellDoubleClick", screen, new DataGridViewCellEventArgs(0, 0));
-                DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
                 Assert.Equal(sym, cat[0, cat.SelectedRows[0].Index].Value);
-                Assert.Equal(1, App.Get<TabControl>(f, "tabControlEditSellRule1").SelectedIndex);
+                Assert.Equal(1, tabs.SelectedIndex);
+                Assert.True(cat.Visible);
             }
             finally { App.Stop(f); }
         }
