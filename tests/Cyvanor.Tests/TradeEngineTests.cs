@@ -13,10 +13,10 @@ namespace Cyvanor.Tests
         /// Prospects KO and XOM (group A), MSFT disabled and T in group B; buy group A enabled with
         /// its filters off, so it fires on any price; market buys.
         /// </summary>
-        static Form1 StartWithRules(string host)
+        static Form1 StartWithRules(string host, params string[] prospects)
         {
             Program.Install();
-            File.WriteAllLines(Form1.PathData() + "ProspectList.csv", new[] { "0;True;KO;True;A;True;", "1;False;MSFT;True;A;True;", "2;True;T;True;B;True;", "3;True;XOM;True;AB;True;" });
+            File.WriteAllLines(Form1.PathData() + "ProspectList.csv", prospects.Length > 0 ? prospects : new[] { "0;True;KO;True;A;True;", "1;False;MSFT;True;A;True;", "2;True;T;True;B;True;", "3;True;XOM;True;AB;True;" });
             new BuyLogic { BuyGroupChar = 'A', Enable = true, Name = "Always", MA3days = 0, RsiRangeMin = 0, RsiRangeMax = 100, ObvDays = 0, VolDays = 0 }.SaveFile();
             Form1 f = App.Start(host);
             App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value = 30;
@@ -85,6 +85,31 @@ namespace Cyvanor.Tests
                 Assert.True(App.Get<TabPage>(f, "tabPageSetup").Enabled);
             }
             finally { Cleanup(f, 120, 6); }
+        }
+
+        [Fact]
+        public void DaySpendLimitStopsBuyingAfterTheFirstBuy()
+        {
+            // PG (group B, not bought) is the first row, so its buy check logs the skip.
+            Form1 f = StartWithRules(App.Open, "0;True;PG;True;B;True;", "1;True;JNJ;True;A;True;", "2;True;WMT;True;A;True;");
+            NumericUpDown day = App.Get<NumericUpDown>(f, "numericUpDownGloablMaxDaySpend");
+            decimal kept = day.Value;
+            try
+            {
+                day.Value = 100;
+                DataGridView trans = App.Get<DataGridView>(f, "dataGridViewTransDB");
+                int before = trans.RowCount;
+                App.Dialogs(d => App.Close(d, DialogResult.Yes), () => App.Click(f, "buttonTradeEngine_Click"));
+                Ticks(f, 1);
+                Assert.Equal(before + 1, trans.RowCount);
+                Assert.Equal("JNJ", trans[0, 0].Value);
+                int orders = f.allyApi.xmlAccountOrders().Split(new[] { "<fixmlmessage>" }, StringSplitOptions.None).Length;
+                Ticks(f, 30);
+                Assert.Contains(App.Get<ListBox>(f, "listBoxTradeLog").Items.Cast<string>(), l => l.EndsWith("Skip buy logic, max spent for today"));
+                Assert.Equal(before + 1, trans.RowCount);
+                Assert.Equal(orders, f.allyApi.xmlAccountOrders().Split(new[] { "<fixmlmessage>" }, StringSplitOptions.None).Length);
+            }
+            finally { day.Value = kept; Cleanup(f, 120, 6); }
         }
 
         [Fact]
