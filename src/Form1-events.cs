@@ -336,7 +336,7 @@ namespace Cyvanor
         /// <summary> Handle the clicking on the hyper-link for unsettled funds on the Setup - Help Tab. </summary>
         private void linkLabelGlobalUnsettledFunds_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.ally.com/do-it-right/investing/what-are-unsettled-funds/");
+            ShellOpen("https://www.ally.com/do-it-right/investing/what-are-unsettled-funds/");
         }
         #endregion
 
@@ -369,7 +369,7 @@ namespace Cyvanor
         /// <summary> Handle the clicking on the hyper-link for tiingo Market on the Setup Tab. </summary>
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://www.tiingo.com/account/billing/pricing");
+            ShellOpen("https://www.tiingo.com/account/billing/pricing");
         }
 
         /// <summary> Setup/Tiingo/Save - updates the form fields with saved values (forces a trim) out to file, save with test. </summary>
@@ -478,6 +478,21 @@ namespace Cyvanor
             // There is no drive letter, so this path resolves against the root of the current
             // drive.
             return @"\Program Files\Brirodor\";
+        }
+
+        /// <summary> Hands a file, folder or web address to the desktop, which opens it in its program. </summary>
+        public static void ShellOpen(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                Process.Start(target);
+            }
+            else
+            {
+                // Mono's shell-execute never reaches the desktop's opener, and another program
+                // doesn't read backslash paths.
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + target.Replace('\\', '/') + "\"") { UseShellExecute = false });
+            }
         }
 
         /// <summary> Event changed to detect when this control is clicked. </summary> 
@@ -847,7 +862,7 @@ namespace Cyvanor
             // Resets the progress bar before the report opens in the program registered for .csv
             // files.
             Progress(0.0, 100);
-            System.Diagnostics.Process.Start(reportFile);
+            ShellOpen(reportFile);
         }
 
         /// <summary> Event to trigger double click to save this datagridview to a cvs file and then launch </summary>
@@ -880,7 +895,7 @@ namespace Cyvanor
             }
             stw.Close();
             Progress(0.0, 100);
-            System.Diagnostics.Process.Start(reportFile);
+            ShellOpen(reportFile);
         }
 
         /// <summary> Event to trigger double click to save this datagridview to a cvs file and then launch </summary>
@@ -917,7 +932,7 @@ namespace Cyvanor
             }
             stw.Close();
             Progress(0.0, 100);
-            System.Diagnostics.Process.Start(reportFile);
+            ShellOpen(reportFile);
         }
 
         /// <summary> Event to trigger double click to save this datagridview to a cvs file and then launch </summary>
@@ -952,7 +967,7 @@ namespace Cyvanor
             }
             stw.Close();
             Progress(0.0, 100);
-            System.Diagnostics.Process.Start(reportFile);
+            ShellOpen(reportFile);
         }
 
         /// <summary> Update the market clock label with the text and colors from the Ally API. </summary>

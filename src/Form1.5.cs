@@ -766,7 +766,7 @@ namespace Cyvanor
                 // For example, "A & B" becomes "A%20%26%20B".
                 sym = Uri.EscapeDataString(sym ?? "");
                 des = Uri.EscapeDataString(des ?? "");
-                System.Diagnostics.Process.Start(url.Replace("@sym@", sym).Replace("@des@", des));
+                ShellOpen(url.Replace("@sym@", sym).Replace("@des@", des));
             }
             catch (Exception ex) { LogEx(ex); }
         }

@@ -492,7 +492,7 @@ namespace Cyvanor {
 
 		System.Windows.Forms.Cursor.Current = Cursors.Default;
 		//shell open name
-		System.Diagnostics.Process.Start(RecentRepotFqfn);
+		ShellOpen(RecentRepotFqfn);
 		}
 
 		//////////////////////////////////////////////////
@@ -500,7 +500,7 @@ namespace Cyvanor {
 		private void labelProspectsRecentReport_Click(object sender, EventArgs e) {
 		if(RecentRepotFqfn != null) {
 			//shell open url
-			System.Diagnostics.Process.Start(RecentRepotFqfn);
+			ShellOpen(RecentRepotFqfn);
 		}
 		}
 

@@ -73,13 +73,13 @@ namespace Cyvanor
         // @Menu ⇨ Folders ⇨ Reports
         private void openReportFolderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(Form1.PathReports());
+            ShellOpen(Form1.PathReports());
         }
 
         // @Menu ⇨ Folders ⇨ Logs
         private void openLogsFolderToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            Process.Start(Form1.PathLogs());
+            ShellOpen(Form1.PathLogs());
         }
 
         // Save all rules

@@ -9,5 +9,9 @@ P=${STUB_PORT:=8765}; export STUB_PORT
 python3 stubs/server.py --port $P --market open 2>/dev/null & S1=$!
 python3 stubs/server.py --port $((P+1)) --market closed 2>/dev/null & S2=$!
 trap 'kill $S1 $S2 2>/dev/null' EXIT
+# A recording xdg-open, first on PATH, stands for the desktop's opener: it appends each target to $HOME/opened.txt.
+BIN="$(mktemp -d)"
+printf '#!/bin/sh\necho "$1" >> "$HOME/opened.txt"\n' > "$BIN/xdg-open"
+chmod +x "$BIN/xdg-open"
 sleep 1
-HOME="$(mktemp -d)" MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/Cyvanor.Tests/bin/Debug/net48/Cyvanor.Tests.dll -parallel none -noshadow -noappdomain
+HOME="$(mktemp -d)" PATH="$BIN:$PATH" MONO_IOMAP=all xvfb-run -a mono "$RUNNER" tests/Cyvanor.Tests/bin/Debug/net48/Cyvanor.Tests.dll -parallel none -noshadow -noappdomain

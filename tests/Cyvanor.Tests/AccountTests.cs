@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -68,9 +67,7 @@ namespace Cyvanor.Tests
                 {
                     string file = Form1.PathReports() + "Brirodor-" + x[1] + ".csv";
                     File.Delete(file);
-                    // Handing the file to the desktop fails here, with nothing in the code to catch it.
-                    try { App.Click(f, x[0] + "_DoubleClick"); }
-                    catch (Win32Exception) { }
+                    Assert.Equal(file.Replace('\\', '/'), App.Opened(() => App.Click(f, x[0] + "_DoubleClick")));
                     Assert.Equal(App.Get<DataGridView>(f, x[0]).RowCount + 2, File.ReadAllLines(file).Length);
                 }
             }

@@ -111,6 +111,17 @@ namespace Cyvanor.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Runs act; returns the target it handed to the desktop's opener (the recording xdg-open of tests/run.sh), or null.</summary>
+        public static string Opened(Action act)
+        {
+            string file = Environment.GetEnvironmentVariable("HOME") + "/opened.txt";
+            int before = File.Exists(file) ? File.ReadAllLines(file).Length : 0;
+            act();
+            for (int i = 0; i < 100 && (!File.Exists(file) || File.ReadAllLines(file).Length == before); i++)
+                Pump(50);
+            return File.Exists(file) ? File.ReadAllLines(file).Skip(before).FirstOrDefault() : null;
+        }
+
         /// <summary>Calls an event handler as a click would.</summary>
         public static void Click(object o, string handler)
         {

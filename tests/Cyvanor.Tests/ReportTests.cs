@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -7,10 +6,7 @@ using Xunit;
 
 namespace Cyvanor.Tests
 {
-    /// <summary>
-    /// Prospects report and the web links. Both end in Process.Start, which has no desktop here:
-    /// the report's hand-off throws, the links' own catch logs it.
-    /// </summary>
+    /// <summary>Prospects report, the Reports folder and the web links, each handed to the desktop's opener.</summary>
     public class ReportTests
     {
         [Fact]
@@ -25,9 +21,10 @@ namespace Cyvanor.Tests
                 ProspectsTests.Add(f, "MSFT");
                 App.Get<DataGridView>(f, "dataGridViewProspects")[0, 1].Value = false;
 
-                Assert.Throws<Win32Exception>(() => App.Click(f, "buttonProspectsReport_Click"));
+                string opened = App.Opened(() => App.Click(f, "buttonProspectsReport_Click"));
                 string report = App.Get<string>(f, "RecentRepotFqfn");
                 Assert.StartsWith(Form1.PathReports() + "BrirodorProspectReport-", report);
+                Assert.Equal(report.Replace('\\', '/'), opened);
                 string[] lines = File.ReadAllLines(report);
                 Assert.Equal(3, lines.Length);
                 string[] v = lines[2].Split(',');
@@ -37,7 +34,8 @@ namespace Cyvanor.Tests
                 s.Load("NVDA");
                 Assert.Equal((int)s.Ind.rsi(s.getLastIndex(), 21), int.Parse(v[9]));
                 Assert.Equal(100, v.Skip(14).Take(4).Sum(x => double.Parse(x)), 6);
-                Assert.Throws<Win32Exception>(() => App.Click(f, "labelProspectsRecentReport_Click"));
+                Assert.Equal(opened, App.Opened(() => App.Click(f, "labelProspectsRecentReport_Click")));
+                Assert.Equal(Form1.PathReports().Replace('\\', '/'), App.Opened(() => App.Get<ToolStripMenuItem>(f, "openReportFolderToolStripMenuItem").PerformClick()));
             }
             finally { App.Stop(f); File.Delete(Form1.PathData() + "ProspectList.csv"); }
         }
@@ -51,11 +49,8 @@ namespace Cyvanor.Tests
                 App.Get<TextBox>(f, "textBoxProspectSearch").Text = "MSFT";
                 Assert.Equal("MSFT", App.Call(f, "getSlectedCatalogSymbol"));
                 Assert.Equal("Microsoft+Corporation", App.Call(f, "getSlectedCatalogDescription"));
-                string log = Form1.PathLogs() + "Log_Errors.txt";
-                long before = File.Exists(log) ? new FileInfo(log).Length : 0;
-                App.Call(f, "linkLabelDESCBing_LinkClicked", null, null);
-                App.Call(f, "linkLabelYahoo_LinkClicked", null, null);
-                Assert.True(new FileInfo(log).Length > before);
+                Assert.Equal("https://bing.com/search?q=Microsoft%2BCorporation", App.Opened(() => App.Call(f, "linkLabelDESCBing_LinkClicked", null, null)));
+                Assert.Equal("https://finance.yahoo.com/chart/MSFT", App.Opened(() => App.Call(f, "linkLabelYahoo_LinkClicked", null, null)));
             }
             finally { App.Stop(f); }
         }
