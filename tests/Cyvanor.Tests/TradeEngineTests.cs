@@ -10,8 +10,8 @@ namespace Cyvanor.Tests
     public class TradeEngineTests
     {
         /// <summary>
-        /// Prospects KO and XOM (group A), MSFT disabled and T in group B; buy group A enabled with
-        /// its filters off, so it fires on any price; market buys.
+        /// Prospects as given, by default KO and XOM (group A), MSFT disabled and T in group B; buy
+        /// group A enabled with its filters off, so it fires on any price; market buys.
         /// </summary>
         static Form1 StartWithRules(string host, params string[] prospects)
         {
@@ -103,11 +103,12 @@ namespace Cyvanor.Tests
                 Ticks(f, 1);
                 Assert.Equal(before + 1, trans.RowCount);
                 Assert.Equal("JNJ", trans[0, 0].Value);
-                int orders = f.allyApi.xmlAccountOrders().Split(new[] { "<fixmlmessage>" }, StringSplitOptions.None).Length;
+                Func<int> orders = () => f.allyApi.xmlAccountOrders().Split(new[] { "<fixmlmessage>" }, StringSplitOptions.None).Length;
+                int placed = orders();
                 Ticks(f, 30);
                 Assert.Contains(App.Get<ListBox>(f, "listBoxTradeLog").Items.Cast<string>(), l => l.EndsWith("Skip buy logic, max spent for today"));
                 Assert.Equal(before + 1, trans.RowCount);
-                Assert.Equal(orders, f.allyApi.xmlAccountOrders().Split(new[] { "<fixmlmessage>" }, StringSplitOptions.None).Length);
+                Assert.Equal(placed, orders());
             }
             finally { day.Value = kept; Cleanup(f, 120, 6); }
         }
