@@ -912,6 +912,12 @@ namespace Cyvanor
                                 }
                                 continue;
                             }
+                            // The day's spend counts from 0 again on another day.
+                            if (f1.acctData.todaySpend.Date != DateTime.Now.Date)
+                            {
+                                f1.acctData.CashSpentToday = 0;
+                                f1.acctData.todaySpend = DateTime.Now;
+                            }
                             if (f1.acctData.CashSpentToday >= gl.MaxDaySpend)
                             {
                                 if (i == 0)
@@ -1005,12 +1011,6 @@ namespace Cyvanor
 
                     // Records the order price, which for a limit order includes the cent offset.
                     f1.acctData.DBInsertBuy(sym, nshares, price, "0");
-                    // The day's spend counts from 0 again on the first buy of another day.
-                    if (f1.acctData.todaySpend.Date != DateTime.Now.Date)
-                    {
-                        f1.acctData.CashSpentToday = 0;
-                        f1.acctData.todaySpend = DateTime.Now;
-                    }
                     f1.acctData.CashSpentToday += nshares * price;
                     retval = true;
                 }

@@ -91,7 +91,7 @@ namespace Cyvanor.Tests
         public void DaySpendLimitStopsBuyingAfterTheFirstBuy()
         {
             // PG (group B, not bought) is the first row, so its buy check logs the skip.
-            Form1 f = StartWithRules(App.Open, "0;True;PG;True;B;True;", "1;True;JNJ;True;A;True;", "2;True;WMT;True;A;True;");
+            Form1 f = StartWithRules(App.Open, "0;True;PG;True;B;True;", "1;True;JNJ;True;A;True;", "2;True;INTC;True;A;True;");
             NumericUpDown day = App.Get<NumericUpDown>(f, "numericUpDownGloablMaxDaySpend");
             decimal kept = day.Value;
             try
@@ -109,6 +109,12 @@ namespace Cyvanor.Tests
                 Assert.Contains(App.Get<ListBox>(f, "listBoxTradeLog").Items.Cast<string>(), l => l.EndsWith("Skip buy logic, max spent for today"));
                 Assert.Equal(before + 1, trans.RowCount);
                 Assert.Equal(placed, orders());
+
+                // A run that began the day before: the next day's pass buys again.
+                f.acctData.todaySpend = DateTime.Now.AddDays(-1);
+                Ticks(f, 30);
+                Assert.Equal(before + 2, trans.RowCount);
+                Assert.Equal(placed + 1, orders());
             }
             finally { day.Value = kept; Cleanup(f, 120, 6); }
         }
