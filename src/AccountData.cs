@@ -82,10 +82,10 @@ namespace Cyvanor
             SQLiteConnection con = connect();
             SQLiteCommand command = new SQLiteCommand(con);
             string day1 = string.Format("{0}-{1:00}-01", y, m);
-            // Day 31 is used for every month. This works because the dates are compared as text:
-            // "2024-02-31" still sorts after every real February timestamp and before
-            // "2024-03-01".
-            string lastday = string.Format("{0}-{1:00}-31", y, m);
+            // Day 31, at the day's last second, is used for every month. This works because the
+            // dates are compared as text: "2024-02-31 23:59:59" still sorts after every real
+            // February timestamp and before "2024-03-01".
+            string lastday = string.Format("{0}-{1:00}-31 23:59:59", y, m);
             // The dates are formatted inside the code from integers, so the text spliced into the
             // SQL is only digits and dashes.
             command.CommandText = string.Format("SELECT count(*) AS bn FROM trans WHERE buydate >= \"{0}\" AND buydate <= \"{1}\" ",day1,lastday);
@@ -107,7 +107,7 @@ namespace Cyvanor
             SQLiteConnection con = connect();
             SQLiteCommand command = new SQLiteCommand(con);
             string day1 = string.Format("{0}-{1:00}-01", y, m);
-            string lastday = string.Format("{0}-{1:00}-31", y, m);
+            string lastday = string.Format("{0}-{1:00}-31 23:59:59", y, m);
             command.CommandText = string.Format("SELECT count(*) AS sn FROM trans WHERE selldate >= \"{0}\" AND selldate <= \"{1}\" ", day1, lastday);
 
             SQLiteDataReader reader = command.ExecuteReader();
@@ -131,7 +131,7 @@ namespace Cyvanor
             SQLiteConnection con = connect();
             SQLiteCommand command = new SQLiteCommand(con);
             string day1 = string.Format("{0}-{1:00}-01", y, m);
-            string lastday = string.Format("{0}-{1:00}-31", y, m);
+            string lastday = string.Format("{0}-{1:00}-31 23:59:59", y, m);
             command.CommandText = string.Format("SELECT symbol,buyprice,buyshares,sellprice,sellshares,profitloss FROM trans WHERE selldate >= \"{0}\" AND selldate <= \"{1}\" ", day1, lastday);
 
             SQLiteDataReader reader = command.ExecuteReader();
@@ -147,10 +147,9 @@ namespace Cyvanor
                 double sp = reader.GetDouble(reader.GetOrdinal("sellprice"));
                 double ss = reader.GetInt32(reader.GetOrdinal("sellshares"));
 
-                // Realized P/L is sell proceeds minus the whole buy cost. For example, 10 shares
-                // bought at 5 and 10 sold at 6 gives 60 - 50 = 10. A partial sell still subtracts
-                // the full buy cost.
-                pl += (sp*ss - bp*bs);
+                // Realized P/L is sell proceeds minus the buy cost of the shares sold. For example,
+                // 10 shares bought at 5 and 4 sold at 6 gives 24 - 20 = 4.
+                pl += (sp*ss - bp*ss);
             }
 
             command.Reset();
@@ -293,11 +292,13 @@ namespace Cyvanor
 
         /// <summary>
         /// Returns today if any buy of the symbol exists. If a real sell date exists, that sell
-        /// date wins instead. Returns 1980-01-01 when the symbol has no rows.
+        /// date wins instead, unless the newest buy is still unsold. Returns 1980-01-01 when the
+        /// symbol has no rows.
         /// </summary>
         public DateTime MostRecentOwnedDateOfSym(string sym)
         {
             DateTime date = new DateTime(1980, 1, 1);
+            bool held = false;
             SQLiteConnection con = connect();
             SQLiteCommand command = new SQLiteCommand(con); //create
             command.CommandText = "SELECT symbol,buydate,selldate FROM trans WHERE symbol=@sym ORDER BY buydate DESC";
@@ -309,17 +310,18 @@ namespace Cyvanor
                 if (dt.CompareTo(new DateTime(1980, 1, 1)) > 0)
                 {
                     date = DateTime.Now;// we found a buy-date, use today
+                    held = reader.GetDateTime(reader.GetOrdinal("selldate")).CompareTo(new DateTime(1980, 1, 1)) <= 0;
                 }
             }
             // The second query replaces the buy result, so a sold symbol reports its latest sell
-            // date rather than today.
+            // date rather than today. A symbol whose newest buy is unsold is still held: today.
             command.Reset();
             command.CommandText = "SELECT symbol,buydate,selldate FROM trans WHERE symbol=@sym ORDER BY selldate DESC";
             reader = command.ExecuteReader();
             if (reader.Read())
             {
                 DateTime ds = reader.GetDateTime(reader.GetOrdinal("selldate"));
-                if (ds.CompareTo(new DateTime(1980, 1, 1)) > 0) // if not 1/1/1980
+                if (ds.CompareTo(new DateTime(1980, 1, 1)) > 0 && !held) // if not 1/1/1980
                 {
                     date = ds;// we found a selldate
                 }

@@ -390,11 +390,11 @@ namespace Cyvanor
                 // scan down to find the upper part of the cursor
                 for (yVal = 0; yVal <= 520; yVal += 2)
                 {
-                    if (chartU.HitTest(e.X, yVal, true).PointIndex > 0)
+                    if (chartU.HitTest(e.X, yVal, true).PointIndex >= 0)
                     {
                         yLower = yVal;
                         // scan up to find the lower part of the cursor
-                        while (chartU.HitTest(e.X, yVal, true).PointIndex > 0)
+                        while (chartU.HitTest(e.X, yVal, true).PointIndex >= 0)
                         {
                             yVal += 2;
                         }
@@ -406,7 +406,7 @@ namespace Cyvanor
                 // find the point index based on cursor center
                 index = chartU.HitTest(e.X, yVal, true).PointIndex;
 
-                if (index > 0)
+                if (index >= 0)
                 {
                     // The chart point index is passed straight to tickMain. This relies on the
                     // offset set at the end of DrawMainChartSymbol and on extra annotation points

@@ -184,7 +184,7 @@ using System;
           writefile.WriteLine(wk52BottomHi.ToString());
         }
         catch (Exception exx)
-        { }
+        { System.Windows.Forms.MessageBox.Show("Buy rule save failed: " + exx.Message); }
 
         // Close is attempted even after a write error. If the constructor failed, writefile is
         // still null, and the resulting exception is caught here.

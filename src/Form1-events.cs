@@ -855,7 +855,7 @@ namespace Cyvanor
                 u = dataGridViewAccountHoldings[5, i].Value.ToString(); stw.Write(u + ",");
                 u = dataGridViewAccountHoldings[6, i].Value.ToString(); stw.Write(u + ",");
                 u = dataGridViewAccountHoldings[7, i].Value.ToString(); stw.Write(u + ",");
-                u = dataGridViewAccountHoldings[8, i].Value.ToString(); stw.Write(u + ",");
+                u = dataGridViewAccountHoldings[8, i].Value.ToString().Replace(",", ";"); stw.Write(u + ",");
                 stw.Write("\n");
             }
             stw.Close();

@@ -98,10 +98,9 @@ namespace Cyvanor {
 		}
 
 		public void LogEx(Exception ex1) {
-			// Frame 0 of this trace is LogEx itself, so the file, method and line recorded are
-			// those of this method. The exception's own location is not recorded; only its message
-			// is.
-			StackFrame frame = new StackTrace(new StackFrame(true)).GetFrame(0);
+			// Frame 0 of the exception's own trace is where it was thrown, so the file, method
+			// and line recorded are those of its origin, followed by its message.
+			StackFrame frame = new StackTrace(ex1, true).GetFrame(0);
 			string lines = "File: " + frame.GetFileName();
 			lines += "\nMethod: " + frame.GetMethod().Name;
 			lines += "\nLine Number: " + frame.GetFileLineNumber();
@@ -544,15 +543,15 @@ namespace Cyvanor {
 
 				Stream stream = wRespon.GetResponseStream();
 
-				// At most five reads are made, and reading stops after 120000 bytes. The buffer
-				// has spare room past that limit. Bytes are decoded as ASCII.
+				// Reads until the reply ends, and stops after 120000 bytes. The buffer has spare
+				// room past that limit. Bytes are decoded as ASCII.
 				byte[] arr = new byte[128100];
 
 				stream.ReadTimeout = 500;
 				int iEnd = 0;
 				int retry = 0;
 
-				while(iEnd < 120000 && retry < 5) {
+				while(iEnd < 120000) {
 					int count = stream.Read(arr, iEnd, arr.Length - iEnd);
 					iEnd += count;
 					response = System.Text.Encoding.ASCII.GetString(arr, 0, iEnd);

@@ -572,9 +572,9 @@ namespace Cyvanor
                         if (days == 0)
                             days = 1;
 
-                        // Example: low 40 and high 50 give range 10 and ratio 4.0, which becomes
-                        // 3.0 here, 300 after *100, and 3.0 per day over 100 days.
-                        double percentSpan = lo52 / hiLoRange;
+                        // Example: low 40 and high 50 give range 10 and ratio 1.25, which becomes
+                        // 0.25 here (range / low), 25 after *100, and 0.25 per day over 100 days.
+                        double percentSpan = hi52 / lo52;
                         if (percentSpan > 1.0)
                             percentSpan -= 1.0;
                         percentSpan *= 100.0;
@@ -916,7 +916,7 @@ namespace Cyvanor
                     Int32 tuD = allyApi.date;
 
                     DateTime tEn = new DateTime(tuY, tuM, tuD);
-                    DateTime tSt = new DateTime(tuY - 2, tuM, tuD);
+                    DateTime tSt = tEn.AddYears(-2);
 
                     TradeEngine tradeEngine = new TradeEngine(this);
                     // The live engine always uses buy and sell group A (index 0), unlike the
@@ -1065,8 +1065,8 @@ namespace Cyvanor
         private void CheckForUpdate(bool silent = true)
         {
             String res = WebGet("|://updates.example/Brirodor/download/?v=1.04");
-            // Anything other than the "latest version" text, an empty or failed reply included,
-            // counts as an update and opens the download page.
+            // Any other reply counts as an update and opens the download page; an empty or
+            // failed reply opens nothing.
             if (res.Contains("You have the latest version"))
             {
                 if (!silent)
@@ -1075,7 +1075,7 @@ namespace Cyvanor
                 }
                 LogEvent("Latest Brirodor version 1.04");
             }
-            else
+            else if (res.Length > 0)
             {
                 LogEvent("Newer Brirodor version is availble");
                 OpenWebPageOn("|://updates.example/Brirodor/download/");

@@ -141,8 +141,9 @@ namespace Cyvanor
                 wr.WriteLine(BollPercentage);
                 wr.WriteLine(RSIPercentage);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Sell rule save failed: " + ex.Message);
             }
 
             // Close runs even after a failed write; if the StreamWriter constructor threw, wr is

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Globalization;
 using System.Diagnostics;
@@ -42,11 +43,11 @@ namespace Cyvanor
         }
 
         /// <summary>
-        /// Asks the broker only while the last stored bar is dated before now.
+        /// Asks the broker only while the last stored bar is dated before today.
         /// </summary>
         public void AppendAllyQuote()
         {
-            if (data[lastIndex].date < DateTime.Now)
+            if (data[lastIndex].date < DateTime.Now.Date)
             {
                 string xmlqout = f1.allyApi.xmlQuote(ticker);
                 AppendAllyQuote(xmlqout);
@@ -55,8 +56,9 @@ namespace Cyvanor
 
         public void AppendAllyQuote(string xmlqout)
         {
-            // Repeats the date check for callers that pass quote XML directly.
-            if (data[lastIndex].date >= DateTime.Now)
+            // Repeats the date check for callers that pass quote XML directly. Bars are dated at
+            // midnight, so a bar of today stops a second quote of the same day.
+            if (data[lastIndex].date >= DateTime.Now.Date)
             {
                 return;
             }
@@ -75,8 +77,9 @@ namespace Cyvanor
                 {
                     XmlElement quote;
 
-                    // The quote always goes into the slot after the last bar.
-                    int i = ++lastIndex;
+                    // The quote always goes into the slot after the last bar; the last index moves
+                    // onto it only once the whole bar is read.
+                    int i = lastIndex + 1;
 
                     quote = xmlRoot["quotes"]["quote"];
                     data[i] = new Dohlcv();
@@ -90,6 +93,7 @@ namespace Cyvanor
                     data[i].volume = f1.U.StringToDouble(quote["pvol"].InnerText);
 
                     livePrice = f1.U.StringToDouble(quote["last"].InnerText);
+                    lastIndex = i;
                 }
             }
             catch (Exception)
@@ -136,14 +140,15 @@ namespace Cyvanor
             }
             //open the corrected file to build the indicators
             StreamReader sr = new StreamReader(File.OpenRead(p));
+            // Skips the CSV header row, then the rows before the latest 8000.
+            sr.ReadLine();
+            for (int skip = File.ReadLines(p).Count() - 1 - 8000; skip > 0; skip--)
+                sr.ReadLine();
             while (!sr.EndOfStream)
             {
-                // At most 8000 rows are kept per pass. If more remain, the loop starts again with
-                // a fresh array and keeps only the later rows.
+                // At most 8000 rows are kept: the latest ones.
                 int cp = 8000;
                 data = new Dohlcv[cp + 1];
-                // Skips the CSV header row.
-                sr.ReadLine();
                 for (int i = 0; i < cp && !sr.EndOfStream; i++)
                 {
                     string s = sr.ReadLine();
@@ -156,13 +161,13 @@ namespace Cyvanor
 
                     data[i].date = DateTime.ParseExact(split[0].ToString(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
 
-                    // Columns are date, close, high, low, open, volume. A field that fails to
-                    // parse stays 0.
-                    double.TryParse(split[1], out data[i].close);
-                    double.TryParse(split[2], out data[i].high);
-                    double.TryParse(split[3], out data[i].low);
-                    double.TryParse(split[4], out data[i].open);
-                    double.TryParse(split[5], out data[i].volume);
+                    // Columns are date, close, high, low, open, volume, with '.' decimals in any
+                    // locale. A field that fails to parse stays 0.
+                    double.TryParse(split[1], NumberStyles.Float, CultureInfo.InvariantCulture, out data[i].close);
+                    double.TryParse(split[2], NumberStyles.Float, CultureInfo.InvariantCulture, out data[i].high);
+                    double.TryParse(split[3], NumberStyles.Float, CultureInfo.InvariantCulture, out data[i].low);
+                    double.TryParse(split[4], NumberStyles.Float, CultureInfo.InvariantCulture, out data[i].open);
+                    double.TryParse(split[5], NumberStyles.Float, CultureInfo.InvariantCulture, out data[i].volume);
 
                     if (data[i].close < lowest)
                     {
@@ -197,6 +202,10 @@ namespace Cyvanor
                 lowest = 1e+99;
 
                 string rxt = tiingoApi.FetchSymbol(sym);
+                // A failed download comes back as "" or "Unauthorized" and is not written over the
+                // cache.
+                if (!rxt.StartsWith("date,"))
+                    throw new Exception("Tiingo/Fetch failed: " + sym + " " + rxt);
 
                 StreamWriter ws = new StreamWriter(Form1.PathHistoric() +
                     "Stock_" + sym.ToUpper() + "_.csv");
@@ -205,7 +214,9 @@ namespace Cyvanor
             }
             catch (Exception e)
             {
+                // The load stops here too, so no missing, empty or other symbol's data is used.
                 MessageBox.Show(e.Message.ToString());
+                throw;
             }
         }
 

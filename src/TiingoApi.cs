@@ -59,8 +59,9 @@ namespace Cyvanor
                 wr = new StreamWriter(path + "MyTiingoApiKey.txt");
                 wr.WriteLine(apitoken);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("The Tiingo apikey was not saved\n" + ex.Message);
             }
             try
             {

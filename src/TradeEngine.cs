@@ -168,9 +168,8 @@ namespace Cyvanor
                     // sells.
                     double price = ticker.Ind.Typical(i);
 
-                    // bl_doji is called but its result is not part of the buy decision.
                     bool gg2 = bl_enbuygroup();
-                    bl_doji(i);
+                    bool f_doji = bl_doji(i);
                     bool f_ma = bl_ma(i);
                     bool f_52wk = bl_52wk(i, false);
                     bool f_vol = bl_volume(i);
@@ -180,13 +179,13 @@ namespace Cyvanor
                     bool f_slope = bl_slope(i);
                     bool f_bol = bl_bollinger(i);
 
-                    bool owin2 = gg2 && gg2 && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
+                    bool owin2 = gg2 && f_doji && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
                                       && f_slope && f_bol;
 
 
-                    // Needs more than HoldOffDays bars since the last sell, all buy filters true,
-                    // and no open position.
-                    if (i > (previousTradeDay + gl.HoldOffDays) && owin2 && !traded)
+                    // Needs buying enabled for the symbol, more than HoldOffDays bars since the last
+                    // sell, all buy filters true, and no open position.
+                    if (enbuy && i > (previousTradeDay + gl.HoldOffDays) && owin2 && !traded)
                     {
                         // Records the first buy price only once. The whole-run profit percentage
                         // is measured against it.
@@ -296,8 +295,8 @@ namespace Cyvanor
                             // TrackDropPercentage below that high.
                             if (profit && priceRatioPerc >= sl.TrackAfterPrecentage && !trackActive)
                             {
-                                // trackActive and trackHigh are never reset after a sell, so the
-                                // trailing high carries into later trades in the same run.
+                                // trackActive and trackHigh are reset at each sell, so every trade
+                                // starts its own trailing high.
                                 trackActive = true;
                             }
 
@@ -358,6 +357,8 @@ namespace Cyvanor
                             tradecnt++;
                             PLpershare_Trading += price - price_bought;
                             traded = false;
+                            trackActive = false;
+                            trackHigh = 0;
 
                             if (bt != null)
                             {
@@ -387,8 +388,10 @@ namespace Cyvanor
 
                             }
 
-                            // Starts the hold-off count from the sell bar.
+                            // Starts the hold-off count from the sell bar; the sell closes its
+                            // order number.
                             previousTradeDay = i;
+                            OrderNumber(true);
 
                             RunningTotal_GroupCounters[bl.BuyGroupChar - 'A']++;
                             if (profit)
@@ -439,12 +442,12 @@ namespace Cyvanor
         }
 
         /// <summary>
-        /// Also moves the order counter forward, so every sell closes an order number.
+        /// Carries the current order number; the sell that is made moves the counter forward.
         /// </summary>
         private string sellMessage(string msg, string today, int ndays, double price, double pl)
         {
             // Per-day percentage divides by ndays, which can be 0 on a same-bar profit sell.
-            return OrderNumber(true) + msg + "\n" + today + "\nSell " + U.Dollar(price)
+            return OrderNumber() + msg + "\n" + today + "\nSell " + U.Dollar(price)
                         + ",  " + U.PercentageA(pl) + "\n" + ndays + " days. ppd  "
                         + U.PercentageA(pl / ndays);
         }
@@ -974,7 +977,7 @@ namespace Cyvanor
             string ndatestr = ticker.date(lasti).ToString();
 
             bool gg2 = bl_enbuygroup();
-            bl_doji(lasti);
+            bool f_doji = bl_doji(lasti);
             bool f_ma = bl_ma(lasti);
             bool f_52wk = bl_52wk(lasti, true);
             bool f_vol = bl_volume(lasti);
@@ -984,7 +987,7 @@ namespace Cyvanor
             bool f_slope = bl_slope(lasti);
             bool f_bol = bl_bollinger(lasti);
 
-            bool owin2 = gg2 && gg2 && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
+            bool owin2 = gg2 && f_doji && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
                               && f_slope && f_bol;
 
 

@@ -158,8 +158,8 @@ namespace Cyvanor
             while (p1 > 0 && (!s.Substring(p1, 1).Equals(" "))) p1--;
 
             // p1 is either zero or pointing at a space char in the
-            // middle of something, so increment by one..
-            p1++;
+            // middle of something; past a space, increment by one..
+            if (s.Substring(p1, 1).Equals(" ")) p1++;
 
             // starting with p1, search for the trailing space
             int p2 = 2;

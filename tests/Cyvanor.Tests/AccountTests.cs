@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -93,12 +94,66 @@ namespace Cyvanor.Tests
                 string q = Assert.Single(App.Dialogs(d => App.Close(d), () => App.Click(f, "RMAH_AllyQuoteClick")));
                 foreach (string s in new[] { "KR", "Open ", "Close ", "High ", "Low  ", "Beta ", "52 Wk Low  $", "Low Date 20", "52 Wk High $", "High Date 20", "Range $" })
                     Assert.Contains(s, q);
+                // The increase from the 52-week low to the high, in percent of the low, per day.
+                Func<string, string> after = k => q.Substring(q.IndexOf(k) + k.Length).Split('\n')[0];
+                double lo = double.Parse(after("52 Wk Low  $")), hi = double.Parse(after("52 Wk High $"));
+                Assert.Equal(((hi - lo) / lo * 100 / int.Parse(after("\nDays "))).ToString("N3"), after("Percentage Increase/Days "));
 
                 DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
                 cat.Rows[0].Selected = true;
                 Assert.Contains(cat[0, 0].Value + "\n\nOpen ", Assert.Single(App.Dialogs(d => App.Close(d), () => App.Click(f, "RMMC_AllyQuoteClick"))));
             }
             finally { App.Stop(f); }
+        }
+
+        [Fact]
+        public void MonthGridAndHoldingDateReadTheTransactions()
+        {
+            Form1 f = App.Start();
+            string db = "Data Source=" + Form1.PathData() + "trans.sq3;Version=3;";
+            Action<string, string, int, string, int> add = (sym, buy, n, sell, sold) =>
+            {
+                using (SQLiteConnection con = new SQLiteConnection(db))
+                {
+                    con.Open();
+                    SQLiteCommand c = new SQLiteCommand("INSERT INTO trans VALUES(@s, @b, @n, 5, '0', '0', '', @d, @k, 6, 0)", con);
+                    c.Parameters.AddWithValue("@s", sym);
+                    c.Parameters.AddWithValue("@b", buy);
+                    c.Parameters.AddWithValue("@n", n);
+                    c.Parameters.AddWithValue("@d", sell);
+                    c.Parameters.AddWithValue("@k", sold);
+                    c.ExecuteNonQuery();
+                }
+            };
+            try
+            {
+                DataGridView m12 = App.Get<DataGridView>(f, "dataGridView12Month");
+                Func<int, double> jan = col => f.U.StringToDouble(((string)m12[col, 0].Value).Replace("$", "").Replace(" ", ""));
+                f.acctData.Populate12month(m12);
+                double[] before = { jan(1), jan(2), jan(3) };
+
+                // 10 bought at 5 on January 31st, 4 of them sold at 6 that afternoon: $4 realized.
+                int y = DateTime.Now.Year;
+                add("ZZJAN", y + "-01-31 10:00:00", 10, y + "-01-31 15:00:00", 4);
+                f.acctData.Populate12month(m12);
+                Assert.Equal(before[0] + 1, jan(1));
+                Assert.Equal(before[1] + 1, jan(2));
+                Assert.Equal(before[2] + 4, jan(3), 2);
+
+                // Sold in 2020, bought again and still held: owned today.
+                add("ZZHLD", "2020-01-02 10:00:00", 5, "2020-02-03 10:00:00", 5);
+                add("ZZHLD", "2021-03-01 10:00:00", 5, "1980-01-01", 0);
+                Assert.Equal(DateTime.Now.Date, f.acctData.MostRecentOwnedDateOfSym("ZZHLD").Date);
+            }
+            finally
+            {
+                using (SQLiteConnection con = new SQLiteConnection(db))
+                {
+                    con.Open();
+                    new SQLiteCommand("DELETE FROM trans WHERE symbol IN ('ZZJAN', 'ZZHLD')", con).ExecuteNonQuery();
+                }
+                App.Stop(f);
+            }
         }
 
         [Fact]

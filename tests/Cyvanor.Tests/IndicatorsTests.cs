@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Cyvanor.Tests
@@ -91,6 +93,52 @@ namespace Cyvanor.Tests
                 Assert.False(s.Doji.BullishEngulfing(5));
             }
             finally { App.Stop(f); }
+        }
+
+        [Fact]
+        public void PriceFileKeepsItsLatestRowsInAnyLocaleQuotesAddOneBarAndAFailedDownloadStops()
+        {
+            Form1 f = App.Start();
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            string key = File.ReadAllText(Form1.PathData() + "MyTiingoApiKey.txt");
+            try
+            {
+                // 8100 rows: the first 100, at 500, are older than the latest 8000, at 10.25.
+                TradeEngineTests.History("ZZLONG", 8100, k => k < 100 ? "500,500,500,500,1000" : "10.25,11,10,10.5,1000");
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Symbol s = new Symbol(f);
+                s.Load("ZZLONG");
+                Thread.CurrentThread.CurrentCulture = culture;
+                Assert.Equal(7999, s.getLastIndex());
+                Assert.Equal(new DateTime(2020, 1, 1).AddDays(100), s.date(0));
+                Assert.Equal(10.25, s.close(0));
+                Assert.Equal(10.25, s.highestOnChart());
+
+                // Today's quote adds one bar, however often it comes; a reply without a quote adds none.
+                TradeEngineTests.History("ZZQ", 30, k => "100,110,90,100,1000");
+                string quote = "<response><error>Success</error><quotes><quote><datetime>" + DateTime.Now.ToString("yyyy-MM-dd") +
+                    "T10:00:00-05:00</datetime><opn>101</opn><cl>100</cl><hi>102</hi><lo>99</lo><pvol>1000</pvol><last>101.5</last></quote></quotes></response>";
+                s.Load("ZZQ");
+                s.AppendAllyQuote("<response><error>Success</error></response>");
+                Assert.Equal(29, s.getLastIndex());
+                s.AppendAllyQuote(quote);
+                s.AppendAllyQuote(quote);
+                Assert.Equal(30, s.getLastIndex());
+                Assert.Equal(101.5, s.livePrice);
+
+                // A refused download stops the load and writes no price file.
+                File.WriteAllText(Form1.PathData() + "MyTiingoApiKey.txt", "ffffffffffffffffffffffffffffffffffffffff\n");
+                Symbol bad = new Symbol(f);
+                var shown = App.Dialogs(d => App.Close(d), () => Assert.ThrowsAny<Exception>(() => bad.Load("ZZFAIL")));
+                Assert.Contains(shown, t => t.Contains("Tiingo/Fetch failed: ZZFAIL"));
+                Assert.False(File.Exists(Form1.PathHistoric() + "Stock_ZZFAIL_.csv"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                File.WriteAllText(Form1.PathData() + "MyTiingoApiKey.txt", key);
+                App.Stop(f);
+            }
         }
     }
 }

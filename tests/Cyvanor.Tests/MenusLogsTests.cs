@@ -114,12 +114,12 @@ namespace Cyvanor.Tests
                 Assert.Contains(seen, s => s.Contains("Version 1.04") && s.Contains("Activated and Ready To Use"));
                 Assert.False(App.Get<ToolStripMenuItem>(f, "activateToolStripMenuItem").Enabled);
 
-                // The update host can't be reached, which the check takes as a newer version.
+                // The update host can't be reached: no reply is no newer version, and no download page opens.
                 ListBox events = App.Get<ListBox>(f, "listBoxLogEvent");
                 int newer = events.Items.Cast<string>().Count(s => s.EndsWith("Newer Brirodor version is availble"));
-                seen = App.Dialogs(d => App.Close(d), () => App.Click(f, "checkForUpdateToolStripMenuItem_Click"));
+                Assert.Null(App.Opened(() => seen = App.Dialogs(d => App.Close(d), () => App.Click(f, "checkForUpdateToolStripMenuItem_Click"))));
                 Assert.Empty(seen);
-                Assert.Equal(newer + 1, events.Items.Cast<string>().Count(s => s.EndsWith("Newer Brirodor version is availble")));
+                Assert.Equal(newer, events.Items.Cast<string>().Count(s => s.EndsWith("Newer Brirodor version is availble")));
             }
             finally { App.Stop(f); }
         }

@@ -17,7 +17,7 @@ namespace Cyvanor.Tests
         {
             Program.Install();
             File.WriteAllLines(Form1.PathData() + "ProspectList.csv", prospects.Length > 0 ? prospects : new[] { "0;True;KO;True;A;True;", "1;False;MSFT;True;A;True;", "2;True;T;True;B;True;", "3;True;XOM;True;AB;True;" });
-            new BuyLogic { BuyGroupChar = 'A', Enable = true, Name = "Always", MA3days = 0, RsiRangeMin = 0, RsiRangeMax = 100, ObvDays = 0, VolDays = 0 }.SaveFile();
+            new BuyLogic { BuyGroupChar = 'A', Enable = true, Name = "Always", MA3days = 0, RsiRangeMin = 0, RsiRangeMax = 100, ObvDays = 0, VolDays = 0, DojiPattern = 0 }.SaveFile();
             Form1 f = App.Start(host);
             App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value = 30;
             App.Get<ComboBox>(f, "comboBoxGlobalBuyLimitOrders").SelectedIndex = 0;
@@ -134,6 +134,15 @@ namespace Cyvanor.Tests
                 Ticks(f, 1);
                 Assert.NotNull(shown);
                 Assert.Equal(before, trans.RowCount);
+
+                // A pass on February 29 starts its two years back on February 28.
+                App.Set(f, "ticks15s", 100);
+                App.Set(f, "SpeedTick", 1);
+                f.allyApi.year = 2024;
+                f.allyApi.month = 2;
+                f.allyApi.date = 29;
+                Ticks(f, 1);
+                Assert.Equal(before, trans.RowCount);
             }
             finally { Cleanup(f, 120, 6); }
         }
@@ -154,6 +163,57 @@ namespace Cyvanor.Tests
             App.Call(e, "SetTicker", true, s, true, "A", true);
             bl = App.Get<BuyLogic>(e, "bl");
             return e;
+        }
+
+        [Fact]
+        public void BacktestFollowsDojiAndBuyTickAndTrailsEachTradeAlone()
+        {
+            Form1 f = App.Start();
+            int hold = f.globalLogic.HoldOffDays;
+            try
+            {
+                // Bought at 100, up to 120, sold at 113 by the trailing stop (after 10% up, 5% off the
+                // high); bought again at 100, where 106 and 100.5 on are no sell: that trade never rose 10%.
+                double[] p = { 100, 100, 110, 120, 113, 100, 100, 100, 106 };
+                History("TSTT", 30, k => string.Join(",", Enumerable.Repeat(k < p.Length ? p[k] : 100.5, 4)) + ",1000");
+                Symbol s = new Symbol(f);
+                s.Load("TSTT");
+                BuyLogic bl;
+                object e = Engine(f, s, out bl);
+                f.globalLogic.HoldOffDays = 0;
+                App.Call(e, "SetDates", new DateTime(2019, 1, 1), new DateTime(2021, 1, 1));
+                bl.Enable = true;
+                bl.MA3days = bl.ObvDays = bl.VolDays = bl.DojiPattern = bl.RsiRangeMin = bl.RsiCrossOAB = bl.Bollinger = bl.SlopeEmaDays = 0;
+                bl.RsiRangeMax = 100;
+                bl.wk52Range = true;
+                bl.wk52Bottom = false;
+                bl.Above52WkLo = bl.Below52WkHi = 0;
+                SellLogic sl = App.Get<SellLogic>(e, "sl");
+                sl.Enable = true;
+                sl.FirstProfitPercentage = sl.NextProfitPercentage = sl.FinalProfitPercentage = sl.SpikeProfitPercentage = 1000;
+                sl.FirstLossPercentage = sl.NextLossPercentage = sl.FinalLossPercentage = 1000;
+                sl.RSIAbove = 101;
+                sl.Bollinger = 0;
+                sl.TrackAfterPrecentage = 10;
+                sl.TrackDropPercentage = 5;
+                Func<int> trades = () =>
+                {
+                    App.Call(e, "ZeroRunningTotals");
+                    App.Call(e, "Backtest", null, null);
+                    return App.Get<int>(e, "RunningTotal_WinCount") + App.Get<int>(e, "RunningTotal_LossCount");
+                };
+                Assert.Equal(1, trades());
+
+                // Pattern 900 asks for a bullish engulfing bar; these flat bars have none.
+                bl.DojiPattern = 900;
+                Assert.Equal(0, trades());
+
+                // Buying unticked for the symbol.
+                bl.DojiPattern = 0;
+                App.Call(e, "SetTicker", true, s, false, "A", true);
+                Assert.Equal(0, trades());
+            }
+            finally { f.globalLogic.HoldOffDays = hold; App.Stop(f); }
         }
 
         [Fact]
