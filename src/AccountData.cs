@@ -140,11 +140,10 @@ namespace Cyvanor
             {
                 string sym = reader["symbol"].ToString();
                 double bp = reader.GetDouble(reader.GetOrdinal("buyprice"));
-                // Shares are read as integers and widened to double, so the products below are in
-                // dollars.
-                double bs = reader.GetInt32(reader.GetOrdinal("buyshares"));
 
                 double sp = reader.GetDouble(reader.GetOrdinal("sellprice"));
+                // Shares are read as integers and widened to double, so the products below are in
+                // dollars.
                 double ss = reader.GetInt32(reader.GetOrdinal("sellshares"));
 
                 // Realized P/L is sell proceeds minus the buy cost of the shares sold. For example,

@@ -549,13 +549,11 @@ namespace Cyvanor {
 
 				stream.ReadTimeout = 500;
 				int iEnd = 0;
-				int retry = 0;
 
 				while(iEnd < 120000) {
 					int count = stream.Read(arr, iEnd, arr.Length - iEnd);
 					iEnd += count;
 					response = System.Text.Encoding.ASCII.GetString(arr, 0, iEnd);
-					retry++;
 					if (count == 0) break;
 				}
 

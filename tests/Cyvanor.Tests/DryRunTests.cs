@@ -58,10 +58,8 @@ namespace Cyvanor.Tests
                 s.Load("TSTC");
                 BuyLogic bl;
                 object e = TradeEngineTests.Engine(f, s, out bl);
-                bl.Enable = App.Get<SellLogic>(e, "sl").Enable = true;
-                bl.MA3days = bl.ObvDays = bl.VolDays = bl.Above52WkLo = bl.Below52WkHi = 0;
-                bl.RsiRangeMin = 0;
-                bl.RsiRangeMax = 100;
+                TradeEngineTests.FiltersOff(bl);
+                App.Get<SellLogic>(e, "sl").Enable = true;
                 DataGridView g = new DataGridView();
                 for (int c = 0; c < 8; c++) g.Columns.Add("c" + c, "c" + c);
                 App.Call(e, "SetDates", new DateTime(2000, 1, 1), DateTime.Now);

@@ -182,12 +182,7 @@ namespace Cyvanor.Tests
                 object e = Engine(f, s, out bl);
                 f.globalLogic.HoldOffDays = 0;
                 App.Call(e, "SetDates", new DateTime(2019, 1, 1), new DateTime(2021, 1, 1));
-                bl.Enable = true;
-                bl.MA3days = bl.ObvDays = bl.VolDays = bl.DojiPattern = bl.RsiRangeMin = bl.RsiCrossOAB = bl.Bollinger = bl.SlopeEmaDays = 0;
-                bl.RsiRangeMax = 100;
-                bl.wk52Range = true;
-                bl.wk52Bottom = false;
-                bl.Above52WkLo = bl.Below52WkHi = 0;
+                FiltersOff(bl);
                 SellLogic sl = App.Get<SellLogic>(e, "sl");
                 sl.Enable = true;
                 sl.FirstProfitPercentage = sl.NextProfitPercentage = sl.FinalProfitPercentage = sl.SpikeProfitPercentage = 1000;
@@ -214,6 +209,17 @@ namespace Cyvanor.Tests
                 Assert.Equal(0, trades());
             }
             finally { f.globalLogic.HoldOffDays = hold; App.Stop(f); }
+        }
+
+        /// <summary>Enables the buy rule with every filter letting any bar through.</summary>
+        internal static void FiltersOff(BuyLogic bl)
+        {
+            bl.Enable = true;
+            bl.MA3days = bl.ObvDays = bl.VolDays = bl.DojiPattern = bl.RsiRangeMin = bl.RsiCrossOAB = bl.Bollinger = bl.SlopeEmaDays = 0;
+            bl.RsiRangeMax = 100;
+            bl.wk52Range = true;
+            bl.wk52Bottom = false;
+            bl.Above52WkLo = bl.Below52WkHi = 0;
         }
 
         [Fact]
