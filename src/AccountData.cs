@@ -59,11 +59,11 @@ namespace Cyvanor
         {
             mo12.Rows.Clear();
             mo12.Rows.Add(12);
-            // Index 0 is blank so that N[m] maps month numbers 1..12 directly.
-            string[] N = { "", "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
+            // Index 0 is blank so that monthNames[m] maps month numbers 1..12 directly.
+            string[] monthNames = { "", "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec" };
             for (int m = 1; m <= 12; m++)
             {
-                mo12[MONTH12_COL_MONTH, m - 1].Value = N[m];
+                mo12[MONTH12_COL_MONTH, m - 1].Value = monthNames[m];
                 string sBuy = getBuysForMonth(m);
                 mo12[MONTH12_COL_BUYS, m - 1].Value = sBuy;
 
@@ -236,7 +236,7 @@ namespace Cyvanor
         /// </summary>
         public int DBLookupSym(string sym)//as v_xxx work var
         {
-            int bq = 0;
+            int sharesHeld = 0;
             SQLiteConnection con = connect();
             zap();
             SQLiteCommand command = new SQLiteCommand(con); //create
@@ -262,17 +262,17 @@ namespace Cyvanor
                 v_profitloss = reader.GetDouble(reader.GetOrdinal("profitloss"));
                 if (v_selldate.CompareTo(new DateTime(1980, 1, 1)) > 0)
                 {
-                    bq = v_buyshares - v_sellshares;
+                    sharesHeld = v_buyshares - v_sellshares;
                 }
                 else
                 {
-                    bq = v_buyshares;
+                    sharesHeld = v_buyshares;
                 }
             }
             command.Reset();
             command.Dispose();
             con.Close();
-            return bq;
+            return sharesHeld;
         }
         public bool IsHoldingInDB(string sym, string qty, string price)
         {   
@@ -508,7 +508,7 @@ namespace Cyvanor
                 string sd = reader["selldate"].ToString();
                 string ss = reader["sellshares"].ToString();
                 string sp = reader["sellprice"].ToString();
-                string sl = reader["profitloss"].ToString();
+                string pl = reader["profitloss"].ToString();
                 string si = reader["svrid"].ToString();
 
                 // Adds one row per record, so n always matches the row just added.
@@ -522,7 +522,7 @@ namespace Cyvanor
                 trans[6, n].Value = sd;
                 trans[7, n].Value = ss;
                 trans[8, n].Value = sp;
-                trans[9, n].Value = sl;
+                trans[9, n].Value = pl;
                 trans[10, n].Value = si;
                 n++;
             }

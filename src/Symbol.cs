@@ -49,8 +49,7 @@ namespace Cyvanor
         {
             if (data[lastIndex].date < DateTime.Now.Date)
             {
-                string xmlqout = f1.allyApi.xmlQuote(ticker);
-                AppendAllyQuote(xmlqout);
+                AppendAllyQuote(f1.allyApi.xmlQuote(ticker));
             }
         }
 
@@ -159,7 +158,7 @@ namespace Cyvanor
                     data[i] = new Dohlcv();
                     data[i].open = data[i].high = data[i].low = data[i].close = data[i].volume = 0;
 
-                    data[i].date = DateTime.ParseExact(split[0].ToString(), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+                    data[i].date = DateTime.ParseExact(split[0], "yyyy-MM-dd", CultureInfo.InvariantCulture);
 
                     // Columns are date, close, high, low, open, volume, with '.' decimals in any
                     // locale. A field that fails to parse stays 0.
@@ -185,7 +184,7 @@ namespace Cyvanor
                 }
                 // Until a broker quote arrives, the live price is the Typical value of the last
                 // bar.
-                livePrice = (double)Ind.Typical(lastIndex);
+                livePrice = Ind.Typical(lastIndex);
             }
             sr.Close();
         }
@@ -201,36 +200,36 @@ namespace Cyvanor
                 highest = 0;
                 lowest = 1e+99;
 
-                string rxt = tiingoApi.FetchSymbol(sym);
+                string csv = tiingoApi.FetchSymbol(sym);
                 // A failed download comes back as "" or "Unauthorized" and is not written over the
                 // cache.
-                if (!rxt.StartsWith("date,"))
-                    throw new Exception("Tiingo/Fetch failed: " + sym + " " + rxt);
+                if (!csv.StartsWith("date,"))
+                    throw new Exception("Tiingo/Fetch failed: " + sym + " " + csv);
 
                 StreamWriter ws = new StreamWriter(Form1.PathHistoric() +
                     "Stock_" + sym.ToUpper() + "_.csv");
-                ws.Write(rxt);
+                ws.Write(csv);
                 ws.Close();
             }
             catch (Exception e)
             {
                 // The load stops here too, so no missing, empty or other symbol's data is used.
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
                 throw;
             }
         }
 
         /// <summary>
-        /// cx2 is raised to 0 if negative; cx1 is stored unchecked.
+        /// last is raised to 0 if negative; first is stored unchecked.
         /// </summary>
-        public void _setOffsetFirstLast(int cx1, int cx2)
+        public void _setOffsetFirstLast(int first, int last)
         {
-            offsetFirst = cx1;
-            if (cx2 < 0)
+            offsetFirst = first;
+            if (last < 0)
             {
-                cx2 = 0;
+                last = 0;
             }
-            offsetLast = cx2;
+            offsetLast = last;
         }
 
         /// <summary>

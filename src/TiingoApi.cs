@@ -106,12 +106,12 @@ namespace Cyvanor
             string rx = FetchSymbol("IBM");
 
             sw.Stop();
-            double colons = 0;
+            double commas = 0;
             int index = 0;
             // Counts commas, then newlines, in the reply.
             while ((index = (rx.IndexOf(",", index) + 1)) != 0)
             {
-                colons++;
+                commas++;
             }
 
             double lines = 0;
@@ -130,10 +130,10 @@ namespace Cyvanor
 
             // Passes only when the commas per line average exactly 12, for example 1200 commas
             // over 100 lines.
-            double valid = colons / lines;
+            double commasPerLine = commas / lines;
             string passfail = "failed\r\n";
 
-            if (valid == 12)
+            if (commasPerLine == 12)
             {
                 passfail = "[[PassedIntegrityCheck]]\r\n\r\n";
                 Passed = true;
@@ -159,7 +159,6 @@ namespace Cyvanor
                 "&startDate=1990-1-1&resampleFreq=daily&format=csv";
 
             string action = "GET";
-            string url2 = url;
             // The token is masked in anything shown in the activity log.
             string urlShown = url.Replace("token=" + apitoken, "token=***");
             string rtx = "";
@@ -174,7 +173,7 @@ namespace Cyvanor
                 {
                     f1.Activity("[" + retries.ToString() + "] " + urlShown);
                     rtx = "";
-                    HttpWebRequest request = WebRequest.Create(url2) as HttpWebRequest;
+                    HttpWebRequest request = WebRequest.Create(url) as HttpWebRequest;
                     request.ServicePoint.ConnectionLeaseTimeout = 100;
                     request.ServicePoint.MaxIdleTime = 100;
                     request.Method = action;
@@ -203,7 +202,7 @@ namespace Cyvanor
                 }
                 catch (Exception x)
                 {
-                    rtx += x.Message.ToString();
+                    rtx += x.Message;
                     if (rtx.Contains("(401)") && rtx.Contains("Unauthorized"))
                     {
                         f1.Activity("Tiingo - Unauthorized");
@@ -220,7 +219,7 @@ namespace Cyvanor
                         f1.Activity("Tiingo - Throttle back " + urlShown);
                         // Backoff grows linearly: 2 s after the first failure, up to 20 s after
                         // the tenth.
-                        f1.Sleep((int)2000 * retries);
+                        f1.Sleep(2000 * retries);
                     }
                 }
             }

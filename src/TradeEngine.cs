@@ -33,7 +33,7 @@ namespace Cyvanor
         /// Starts at 1 and is reset to 1 at the start of every backtest, so order numbers restart
         /// per run.
         /// </summary>
-        private int OrderNumberX = 1;
+        private int orderCounter = 1;
         private double PLpershare_Trading;
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace Cyvanor
 
         private void OrderNumberOne()
         {
-            OrderNumberX = 1;
+            orderCounter = 1;
         }
 
         /// <summary>
@@ -107,10 +107,10 @@ namespace Cyvanor
         /// </summary>
         private string OrderNumber(bool inc = false)
         {
-            string os = "Order #" + OrderNumberX;
+            string os = "Order #" + orderCounter;
             if (inc)
             {
-                OrderNumberX++;
+                orderCounter++;
             }
             return os;
         }
@@ -156,7 +156,7 @@ namespace Cyvanor
 
             int tradecnt = 0;
 
-            int DGrowN = 0;
+            int dgvRow = 0;
 
             for (int i = 0; i < lasti; i++)
             {
@@ -168,7 +168,7 @@ namespace Cyvanor
                     // sells.
                     double price = ticker.Ind.Typical(i);
 
-                    bool gg2 = bl_enbuygroup();
+                    bool f_group = bl_enbuygroup();
                     bool f_doji = bl_doji(i);
                     bool f_ma = bl_ma(i);
                     bool f_52wk = bl_52wk(i, false);
@@ -179,13 +179,13 @@ namespace Cyvanor
                     bool f_slope = bl_slope(i);
                     bool f_bol = bl_bollinger(i);
 
-                    bool owin2 = gg2 && f_doji && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
+                    bool buyOk = f_group && f_doji && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
                                       && f_slope && f_bol;
 
 
                     // Needs buying enabled for the symbol, more than HoldOffDays bars since the last
                     // sell, all buy filters true, and no open position.
-                    if (enbuy && i > (previousTradeDay + gl.HoldOffDays) && owin2 && !traded)
+                    if (enbuy && i > (previousTradeDay + gl.HoldOffDays) && buyOk && !traded)
                     {
                         // Records the first buy price only once. The whole-run profit percentage
                         // is measured against it.
@@ -204,15 +204,15 @@ namespace Cyvanor
 
                         if (dgv != null)
                         {
-                            DGrowN = dgv.Rows.Add();
-                            dgv[0, DGrowN].Value = ++DryN;
-                            dgv[1, DGrowN].Value = ticker.dateYYYYMMDD(i);
-                            dgv[2, DGrowN].Value = OrderNumber();
-                            dgv[4, DGrowN].Value = bl.Name;
-                            dgv[3, DGrowN].Value = ticker.symbol();
-                            dgv[5, DGrowN].Value = f1.U.DollarComma(price);
-                            dgv[6, DGrowN].Value = "";
-                            dgv[7, DGrowN].Value = "";
+                            dgvRow = dgv.Rows.Add();
+                            dgv[DryRunDlg.DGVDRY_COL_N, dgvRow].Value = ++DryN;
+                            dgv[DryRunDlg.DGVDRY_COL_DATE, dgvRow].Value = ticker.dateYYYYMMDD(i);
+                            dgv[DryRunDlg.DGVDRY_COL_ORDER, dgvRow].Value = OrderNumber();
+                            dgv[DryRunDlg.DGVDRY_COL_RULE, dgvRow].Value = bl.Name;
+                            dgv[DryRunDlg.DGVDRY_COL_SYMBOL, dgvRow].Value = ticker.symbol();
+                            dgv[DryRunDlg.DGVDRY_COL_BUY, dgvRow].Value = f1.U.DollarComma(price);
+                            dgv[DryRunDlg.DGVDRY_COL_SELL, dgvRow].Value = "";
+                            dgv[DryRunDlg.DGVDRY_COL_PL, dgvRow].Value = "";
                         }
                     }
 
@@ -367,22 +367,22 @@ namespace Cyvanor
 
                             if (dgv != null)
                             {
-                                DGrowN = dgv.Rows.Add();
-                                dgv[0, DGrowN].Value = ++DryN;
-                                dgv[1, DGrowN].Value = ticker.dateYYYYMMDD(i);
-                                dgv[2, DGrowN].Value = OrderNumber();
-                                dgv[4, DGrowN].Value = sl.Name;
-                                dgv[3, DGrowN].Value = ticker.symbol();
-                                dgv[5, DGrowN].Value = "";
-                                dgv[6, DGrowN].Value = f1.U.DollarComma(price);
-                                dgv[7, DGrowN].Value = f1.U.DollarComma(price - price_bought);
+                                dgvRow = dgv.Rows.Add();
+                                dgv[DryRunDlg.DGVDRY_COL_N, dgvRow].Value = ++DryN;
+                                dgv[DryRunDlg.DGVDRY_COL_DATE, dgvRow].Value = ticker.dateYYYYMMDD(i);
+                                dgv[DryRunDlg.DGVDRY_COL_ORDER, dgvRow].Value = OrderNumber();
+                                dgv[DryRunDlg.DGVDRY_COL_RULE, dgvRow].Value = sl.Name;
+                                dgv[DryRunDlg.DGVDRY_COL_SYMBOL, dgvRow].Value = ticker.symbol();
+                                dgv[DryRunDlg.DGVDRY_COL_BUY, dgvRow].Value = "";
+                                dgv[DryRunDlg.DGVDRY_COL_SELL, dgvRow].Value = f1.U.DollarComma(price);
+                                dgv[DryRunDlg.DGVDRY_COL_PL, dgvRow].Value = f1.U.DollarComma(price - price_bought);
                                 RunningTotal_ProfitLoss += price - price_bought;
-                                if (!profit) dgv[7, DGrowN].Style.ForeColor = Color.Red;
+                                if (!profit) dgv[DryRunDlg.DGVDRY_COL_PL, dgvRow].Style.ForeColor = Color.Red;
                                 // Scrolls and repaints the grid every 50 rows so that long runs
                                 // show progress.
-                                if ((DGrowN % 50) == 1)
+                                if ((dgvRow % 50) == 1)
                                 {
-                                    dgv.FirstDisplayedScrollingRowIndex = DGrowN - 1;
+                                    dgv.FirstDisplayedScrollingRowIndex = dgvRow - 1;
                                     dgv.Update();
                                 }
 
@@ -529,9 +529,9 @@ namespace Cyvanor
         {
             if (bl.ObvDays == 0) return true;
 
-            double postneg = ticker.Ind.obv(i, bl.ObvDays);
-            if (bl.ObvRise) return (postneg >= 0);
-            return (postneg < 0);
+            double obvChange = ticker.Ind.obv(i, bl.ObvDays);
+            if (bl.ObvRise) return (obvChange >= 0);
+            return (obvChange < 0);
         }
 
         /// <summary>
@@ -709,16 +709,16 @@ namespace Cyvanor
         {
             bool retval = false;
             double vtoday = ticker.volume(i);
-            double vxdayav = 1e99;
+            double refVolume = 1e99;
 
             if (bl.VolDays == 0) return (true);
 
-            if (bl.VolDays > 1) vxdayav = ticker.Ind.smaVolume(i - 1, bl.VolDays);
-            else vxdayav = ticker.volume(i - 1);
+            if (bl.VolDays > 1) refVolume = ticker.Ind.smaVolume(i - 1, bl.VolDays);
+            else refVolume = ticker.volume(i - 1);
 
             double ref_vol = 1 + (bl.VolPercentage / 100.0);
 
-            if (vtoday > vxdayav * ref_vol) retval = true;
+            if (vtoday > refVolume * ref_vol) retval = true;
 
             return (retval);
         }
@@ -732,7 +732,6 @@ namespace Cyvanor
         {
             bool retval = false;
 
-            DateTime d = ticker.date(i);
             double price = ticker.Ind.Typical(i);
             if (live)
                 price = ticker.livePrice;
@@ -740,18 +739,18 @@ namespace Cyvanor
             double lo = ticker.Ind.lowestLow(i, 260);
             double hi = ticker.Ind.highestHigh(i, 260);
 
-            double p00 = 1 + (bl.Above52WkLo / 100.0);
-            double p01 = 1 - (bl.Below52WkHi / 100.0);
-            if (bl.wk52Range && price >= p00 * lo && price <= p01 * hi)
+            double rangeLoFactor = 1 + (bl.Above52WkLo / 100.0);
+            double rangeHiFactor = 1 - (bl.Below52WkHi / 100.0);
+            if (bl.wk52Range && price >= rangeLoFactor * lo && price <= rangeHiFactor * hi)
                 retval = true;
 
 
             // Example: a low of 40 with settings 5 and 10 accepts prices from 38 up to, but not
             // including, 44.
-            double p02 = 1 - (bl.wk52BottomLow / 100.0);
-            double p03 = 1 + (bl.wk52BottomHi / 100.0);
+            double bottomLoFactor = 1 - (bl.wk52BottomLow / 100.0);
+            double bottomHiFactor = 1 + (bl.wk52BottomHi / 100.0);
 
-            if (bl.wk52Bottom && price >= p02 * lo && price < p03 * lo)
+            if (bl.wk52Bottom && price >= bottomLoFactor * lo && price < bottomHiFactor * lo)
                 retval = true;
 
 
@@ -759,25 +758,25 @@ namespace Cyvanor
         }
 
         /// <summary>
-        /// Needs MA1 and MA2 both above MA3. With MA3 off, mad stays 0 and the unit values pass.
+        /// Needs MA1 and MA2 both above MA3. With MA3 off, ma3 stays 0 and the unit values pass.
         /// With only one of MA1 and MA2 set, the other is compared against 0.
         /// </summary>
         private bool bl_ma(int i)
         {
             bool retval = false;
-            double ma1, ma2, ma3;
+            double ma1, ma2;
             ma1 = ma2 = 1;
-            double mad = 0;
+            double ma3 = 0;
 
             if (bl.MA3days > 0)
             {
                 if (bl.MA1days > 0 && bl.MA2days > 0)
                 {
-                    if (bl.MA3se == 'S') mad = ticker.Ind.sma(i, bl.MA3days);
-                    else mad = ticker.Ind.ema(i, bl.MA3days);
-                    // Sets both above mad by default so that only the computed averages decide the
+                    if (bl.MA3se == 'S') ma3 = ticker.Ind.sma(i, bl.MA3days);
+                    else ma3 = ticker.Ind.ema(i, bl.MA3days);
+                    // Sets both above ma3 by default so that only the computed averages decide the
                     // comparison.
-                    ma1 = ma2 = mad + 1;
+                    ma1 = ma2 = ma3 + 1;
                 }
                 if (bl.MA1days > 0)
                 {
@@ -792,7 +791,7 @@ namespace Cyvanor
             }
 
 
-            if (ma1 > mad && ma2 > mad) retval = true;
+            if (ma1 > ma3 && ma2 > ma3) retval = true;
             return (retval);
         }
 
@@ -976,7 +975,7 @@ namespace Cyvanor
             double price = f_price;
             string ndatestr = ticker.date(lasti).ToString();
 
-            bool gg2 = bl_enbuygroup();
+            bool f_group = bl_enbuygroup();
             bool f_doji = bl_doji(lasti);
             bool f_ma = bl_ma(lasti);
             bool f_52wk = bl_52wk(lasti, true);
@@ -987,11 +986,11 @@ namespace Cyvanor
             bool f_slope = bl_slope(lasti);
             bool f_bol = bl_bollinger(lasti);
 
-            bool owin2 = gg2 && f_doji && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
+            bool buyOk = f_group && f_doji && f_ma && f_52wk && f_vol && f_rsiRange && f_obv && f_rsiCross
                               && f_slope && f_bol;
 
 
-            if (owin2)
+            if (buyOk)
             {
                 // tryNshares
                 int nshares = (int)(maxSpendPos / f_price);
@@ -1061,7 +1060,7 @@ namespace Cyvanor
             }
             double priceRatioPerc = priceRatio * 100;
 
-            bool sell_win = false;
+            bool doSell = false;
 
             if (!profit)
             {
@@ -1069,7 +1068,7 @@ namespace Cyvanor
                 {
                     f1.LogTrade("Sell (first) loss " + nshares + " shares of " + sym + " for "
                             + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
                 else if (ndaysTraded > sl.FirstLossDays
                             && ndaysTraded <= sl.FirstLossDays + sl.NextLossDays
@@ -1077,14 +1076,14 @@ namespace Cyvanor
                 {
                     f1.LogTrade("Sell (next) loss " + nshares + " shares of " + sym + " for "
                                 + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
                 else if (ndaysTraded > sl.FirstLossDays + sl.NextLossDays
                             && priceRatioPerc >= sl.FinalLossPercentage)
                 {
                     f1.LogTrade("Sell (final) loss " + nshares + " shares of " + sym + " for "
                                     + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
             }
             else
@@ -1093,7 +1092,7 @@ namespace Cyvanor
                 {
                     f1.LogTrade("Sell (first) profit " + nshares + " shares of " + sym + " for "
                                     + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
                 else if (ndaysTraded > sl.FirstProfitDays
                             && ndaysTraded <= sl.FirstProfitDays + sl.NextProfitDays
@@ -1101,17 +1100,17 @@ namespace Cyvanor
                 {
                     f1.LogTrade("Sell (next) profit " + nshares + " shares of " + sym + " for "
                                     + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
                 else if (ndaysTraded > sl.FirstProfitDays + sl.NextProfitDays
                             && priceRatioPerc >= sl.FinalProfitPercentage)
                 {
                     f1.LogTrade("Sell (final) profit " + nshares + " shares of " + sym + " for "
                                     + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
 
-                if (!sell_win && profit)
+                if (!doSell && profit)
                 {
                     // The live track-drop test differs from the backtest. It checks whether any
                     // close since the buy reached the current price raised by TrackDropPercentage,
@@ -1119,7 +1118,7 @@ namespace Cyvanor
                     double trackDrop = price * (1 + sl.TrackDropPercentage / 100);
                     double trackAfter = buyPrice * (1 + sl.TrackAfterPrecentage / 100);
 
-                    bool slowup = false;
+                    bool reachedDropMark = false;
 
                     // Looks back at most 500 bars, stopping at the buy date.
                     for (int i = lasti; i > lasti - 500 && i >= 0; i--)
@@ -1127,35 +1126,35 @@ namespace Cyvanor
                         if (ticker.date(i) < buyDate) break;
                         if (ticker.close(i) >= trackDrop)
                         {
-                            slowup = true;
+                            reachedDropMark = true;
                         }
                     }
-                    if (slowup && trackAfter >= trackDrop)
+                    if (reachedDropMark && trackAfter >= trackDrop)
                     {
                         f1.LogTrade("Sell TrackDrop " + nshares + " shares of " + sym + " for "
                                         + U.DollarComma(price));
-                        sell_win = true;
+                        doSell = true;
                     }
                 }
 
-                if (!sell_win && ticker.Ind.rsi(lasti, 21) > sl.RSIAbove
+                if (!doSell && ticker.Ind.rsi(lasti, 21) > sl.RSIAbove
                         && (priceRatioPerc > sl.RSIPercentage))
                 {
                     f1.LogTrade("Sell RSI(21) Above " + nshares + " shares of " + sym + " for "
                                     + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
 
-                if (!sell_win && sl_bollinger(lasti) && (priceRatioPerc > sl.BollPercentage))
+                if (!doSell && sl_bollinger(lasti) && (priceRatioPerc > sl.BollPercentage))
                 {
                     f1.LogTrade("Sell Bollinger " + nshares + " shares of " + sym + " for "
                                     + U.DollarComma(price));
-                    sell_win = true;
+                    doSell = true;
                 }
             }
 
 
-            if (sell_win)
+            if (doSell)
             {
                 // SellOrderType -1 sends a market order. Any other value is a limit that many
                 // cents below the live price.

@@ -13,12 +13,12 @@ namespace Cyvanor
         public static string PrettyAllyQuotes(string x)
         {
             string retval = "Failed";
-            XmlDocument doc4 = new XmlDocument();
+            XmlDocument doc = new XmlDocument();
             // A null resolver keeps the XML parser from fetching external resources.
-            doc4.XmlResolver = null;
-            doc4.LoadXml(x);
+            doc.XmlResolver = null;
+            doc.LoadXml(x);
 
-            XmlElement root = doc4.DocumentElement;
+            XmlElement root = doc.DocumentElement;
             string status = root["error"].InnerText;
 
             if (status == "Success")
@@ -87,8 +87,7 @@ namespace Cyvanor
         /// </summary>
         public string PercentageA(double perc)
         {
-            string loss = string.Format("{0:##0.#0}%", perc);
-            return (loss);
+            return string.Format("{0:##0.#0}%", perc);
         }
 
         /// <summary>
