@@ -164,8 +164,7 @@ namespace Cyvanor
             DrawMainChartSymbol(sym, d1, d2);
             te.SetTicker(en, tickMain, enbuy, buygroups, ensell);
             te.SetDates(d1, d2);
-            string res = te.Backtest(this, null);
-            labelPL.Text = res;
+            labelPL.Text = te.Backtest(this, null);
             labelPL.BackColor = Color.LightGreen;
         }
 
@@ -299,23 +298,23 @@ namespace Cyvanor
             maxhold = (int)((max + gap) * 1.03 + 0.55);
             chartU.ChartAreas["aOhlc"].AxisY.Minimum = minhold;
             chartU.ChartAreas["aOhlc"].AxisY.Maximum = maxhold;
-            double a = 5;
+            double gridStep = 5;
             // The effective grid step is 5 when the span is over 20, 1 when it is over 10 and up
-            // to 20, and 0.5 when it is 10 or less. With the 19..31 example, d is 12, so the step
+            // to 20, and 0.5 when it is 10 or less. With the 19..31 example, the span is 12, so the step
             // is 1.
-            double d = maxhold - minhold;
-            if (d <= 20)
-                a = 1;
-            if (d <= 10)
-                a = .5;
-            else if (d <= 3)
-                a = .25;
+            double span = maxhold - minhold;
+            if (span <= 20)
+                gridStep = 1;
+            if (span <= 10)
+                gridStep = .5;
+            else if (span <= 3)
+                gridStep = .25;
             try
             {
                 SetChartBGColor(this.BGChartColor);
             }
             catch (Exception xe) { }
-            chartU.ChartAreas["aOhlc"].AxisY.MajorGrid.Interval = a;
+            chartU.ChartAreas["aOhlc"].AxisY.MajorGrid.Interval = gridStep;
             chartU.Series["ohlc"]["PriceUpColor"] = "Green";
             chartU.Series["ohlc"]["PriceDownColor"] = "Red";
             chartU.Series["ohlc"].Color = Color.LightGray;
@@ -428,10 +427,9 @@ namespace Cyvanor
                     // example, high 52 and low 50 give "$2.00  4.0%".
                     string sVar = String.Format("${0:N2}  {1:N1}%",
                         dayVar, ((dayVar) * 100.0 / (low0)));
-                    int ii = tickMain.Ind.CountMaxConsecDownDays(index, 14);
-                    int jj = tickMain.Ind.CountMaxConsecUpDays(index, 14);
-                    double[] boll = new double[3];
-                    boll = tickMain.Ind.bollinger(index, 21, 2.0);
+                    int downDays = tickMain.Ind.CountMaxConsecDownDays(index, 14);
+                    int upDays = tickMain.Ind.CountMaxConsecUpDays(index, 14);
+                    double[] boll = tickMain.Ind.bollinger(index, 21, 2.0);
 
                     string s3 = string.Format(
                             "Date: {0}       Volume: {1:N0}\n" +
@@ -447,7 +445,7 @@ namespace Cyvanor
                             "{4}/21 Consec.Up days {5} down\n" +
                             "Balance: {6}"
                             ,
-                            dRSI14, dRSI21, boll[0], boll[1], jj, ii, dir);
+                            dRSI14, dRSI21, boll[0], boll[1], upDays, downDays, dir);
 
                     labelInfo1.Text = s3;
                     labelInfo2.Text = s4;

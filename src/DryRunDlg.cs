@@ -39,12 +39,12 @@ namespace Cyvanor
         {
             int n = wc + lc;
             // With no trades n is 0 and this is NaN; NaN > 0.5 is false, so the label turns red.
-            double winningso = ((double)wc) / n;
+            double winRatio = ((double)wc) / n;
 
             label1.Text = string.Format("Winners: {0:N0}  {1:P2}\nof Total Trades: {2:N0}\n",
-                wc, winningso, n);
+                wc, winRatio, n);
 
-            if (winningso > 0.5)
+            if (winRatio > 0.5)
                 label1.ForeColor = Color.DarkGreen;
             else
                 label1.ForeColor = Color.Red;

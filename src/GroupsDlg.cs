@@ -50,8 +50,7 @@ namespace Cyvanor
             checkBoxGroupE.Checked = group.Contains('E');
             checkBoxGroupF.Checked = group.Contains('F');
             // Once replaced, "@@@@" no longer appears, so later calls keep the first symbol.
-            String str = labelTitle.Text.Replace("@@@@", sym);
-            labelTitle.Text = str;
+            labelTitle.Text = labelTitle.Text.Replace("@@@@", sym);
             enChanges = true;
             buttonSave.Enabled = group.Length > 0 ;
         }
