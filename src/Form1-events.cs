@@ -104,10 +104,10 @@ namespace Cyvanor
             {
                 Directory.CreateDirectory(PathLogFolder);
             }
-            string PathDataFolder2 = PathHistoric();
-            if (!Directory.Exists(PathDataFolder2))
+            string PathHistoricFolder = PathHistoric();
+            if (!Directory.Exists(PathHistoricFolder))
             {
-                Directory.CreateDirectory(PathDataFolder2);
+                Directory.CreateDirectory(PathHistoricFolder);
             }
             string PathScreenerFolder = PathScreener();
             if (!Directory.Exists(PathScreenerFolder))
@@ -157,7 +157,7 @@ namespace Cyvanor
             Progress(10, 100);
             this.Opacity = 0.4;
 
-            tabControlEditSellRule1.SelectedIndex = 0;
+            tabControlMain.SelectedIndex = 0;
             sp.Focus();
 
             acctData.LoadBalance();
@@ -172,7 +172,7 @@ namespace Cyvanor
             this.Opacity = 0.6;
             sp.Focus();
 
-            tabControlEditSellRule1.SelectedIndex = 1;
+            tabControlMain.SelectedIndex = 1;
             this.Update();
             dataGridViewSymbolCatalog.Rows.Clear();
 
@@ -211,7 +211,7 @@ namespace Cyvanor
 
             comboBoxBuyGroup.SelectedIndex = 0;
             comboBoxSellGroup.SelectedIndex = 0;
-            tabControlEditSellRule1.SelectedIndex = 1;
+            tabControlMain.SelectedIndex = 1;
             Progress(100, 100);  // while we are still loading, turn on the right tab
             LogEvent("Brirodor Ready");
             sp.Focus();
@@ -221,7 +221,7 @@ namespace Cyvanor
             int pg = globalLogic.StartTab;
             if (pg == 6) pg = 7;
             if (pg < 0 || pg > 7) pg = 0;
-            tabControlEditSellRule1.SelectedIndex = pg;
+            tabControlMain.SelectedIndex = pg;
             // The splash fades from 1.0 in 0.1 steps while d stays above 0.4, about six steps of
             // 75 ms that block the UI thread.
             for (double d = 1.0; d > 0.4; d -= 0.1)
@@ -367,7 +367,7 @@ namespace Cyvanor
 
 
         /// <summary> Handle the clicking on the hyper-link for tiingo Market on the Setup Tab. </summary>
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelTiingoPricing_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ShellOpen("https://www.tiingo.com/account/billing/pricing");
         }
@@ -385,8 +385,7 @@ namespace Cyvanor
             //update the api
             TiingoApi testApi = new TiingoApi(this);
             testApi.Set(textBoxTiingoKey.Text);
-            string srt = testApi.Test();
-            textBoxTiingoApiTest.Text = srt;
+            textBoxTiingoApiTest.Text = testApi.Test();
             LogEvent("Setup/Tiingo/Save");
         }
 
@@ -407,8 +406,8 @@ namespace Cyvanor
                 globalLogic.MaxPositionSpend = (int)numericUpDownGloabMaxPositionSpend.Value;
                 // The combo index is one above the stored order type, so index 0 stores -1, index
                 // 1 stores 0, and so on; SetGlobalLogic adds the 1 back.
-                globalLogic.BuyOrderType = (int)comboBoxGlobalBuyLimitOrders.SelectedIndex - 1;
-                globalLogic.SellOrderType = (int)comboBoxGlobalSellLimitOrders.SelectedIndex - 1;
+                globalLogic.BuyOrderType = comboBoxGlobalBuyLimitOrders.SelectedIndex - 1;
+                globalLogic.SellOrderType = comboBoxGlobalSellLimitOrders.SelectedIndex - 1;
                 // we don't do wash-sales
                 globalLogic.StartTab = comboBoxGlobalStartTab.SelectedIndex;
                 globalLogic.SaveFile();
@@ -696,16 +695,15 @@ namespace Cyvanor
                         // Each order holds a FIXML message as text: it is parsed once, the inner
                         // XML of its last child is parsed again, and the ExecRpt element is read
                         // from that.
-                        string ff = xml_Account_Orders[ndx]["fixmlmessage"].InnerText;
+                        string fixml = xml_Account_Orders[ndx]["fixmlmessage"].InnerText;
                         XmlDocument xmldoc2 = new XmlDocument();
-                        xmldoc2.LoadXml(ff);
-                        string gg = xmldoc2.LastChild.InnerXml;
+                        xmldoc2.LoadXml(fixml);
+                        string execRptXml = xmldoc2.LastChild.InnerXml;
                         XmlDocument xmldoc3 = new XmlDocument();
-                        xmldoc3.LoadXml(gg);
+                        xmldoc3.LoadXml(execRptXml);
                         XmlElement xmlroot2 = xmldoc3["ExecRpt"];
                         string sym = xmlroot2["Instrmt"].GetAttribute("Sym");
                         string qty = xmlroot2["OrdQty"].GetAttribute("Qty");
-                        XmlNode node = xmlroot2["Instrmt"];
                         XmlAttributeCollection xac = xmlroot2.Attributes;
 
                         dataGridViewAccountOrders.Rows.Add();
@@ -973,8 +971,7 @@ namespace Cyvanor
         /// <summary> Update the market clock label with the text and colors from the Ally API. </summary>
         private void MarketClock()
         {
-            string clock = allyApi.getMarketClock();
-            labelMarketClock.Text = clock;
+            labelMarketClock.Text = allyApi.getMarketClock();
             labelMarketClock.ForeColor = allyApi.GetMarketColorFG();
             labelMarketClock.BackColor = allyApi.GetMarketColorBG();
         }

@@ -196,8 +196,7 @@ namespace Cyvanor
                 return 900;
             string sd = System.Text.RegularExpressions.Regex.Match(s, @"\d+(\.\d+)?").Value; // digits
             double dd = U.StringToDouble(sd);
-            int n = (int)(dd * 100);
-            return n;
+            return (int)(dd * 100);
         }
 
         /// <summary>

@@ -38,10 +38,10 @@ namespace Cyvanor
             if (AllyOrTiingoSetupWarning(true)) { return; }
 
             DateTime dt = DateTime.Now;
-            string full = string.Format("{0:D4}-{1:D2}-{2:D2}", dt.Year, dt.Month, dt.Day);
+            string today = string.Format("{0:D4}-{1:D2}-{2:D2}", dt.Year, dt.Month, dt.Day);
             string extra = "";
             string olddatestring = "";
-            bool show_old_dt_date = false;
+            bool cacheUpToDate = false;
 
             try
                 {
@@ -50,16 +50,16 @@ namespace Cyvanor
                     {
                     var stream = new StreamReader( filename );
                     string prefix = "_Fetched_";
-                    string nullstringc = stream.ReadToEnd();
+                    string cacheText = stream.ReadToEnd();
                     stream.Close();
-                    int index = nullstringc.IndexOf(prefix);
+                    int index = cacheText.IndexOf(prefix);
                     if (index > 100)
                         {
-                        olddatestring = nullstringc.Substring(index + prefix.Length, 10);
-                        if (olddatestring.Equals(full))
+                        olddatestring = cacheText.Substring(index + prefix.Length, 10);
+                        if (olddatestring.Equals(today))
                             {
                             extra = "\n\nYour Cache is up to date.";
-                            show_old_dt_date = true;
+                            cacheUpToDate = true;
                             }
                         else { extra = "\n\nYour Cache is from: " + olddatestring; }
                         }
@@ -67,16 +67,16 @@ namespace Cyvanor
                 }
             catch (Exception) { extra = ""; }
 
-            if (show_old_dt_date) { MessageBox.Show( extra, "Brirodor"); }
+            if (cacheUpToDate) { MessageBox.Show( extra, "Brirodor"); }
 
 
             if (ConfirmYN("Scanning 7,770 symbols will take about 4 hours to rebuid the cache.\n\nYou can stop any time and continute the same day.\nAfter one day it will start from the beginning.\nThe scan must finish the same day it starts.\n\nOnce the data is cached you can use it for screening no matter how old it is." + extra + "\n\nDo You Want to Start Scanning to Rebuild the Cache Now?"))
             {
                 var stream = new StreamReader(File.OpenRead(PathData() + "MasterSymbolCatalog.csv"));
-                String nullstring = stream.ReadLine();
+                String header = stream.ReadLine();
                 int max_symbols = 7777;
 
-                if (nullstring != "140321#7777") { stream.Close(); return; }
+                if (header != "140321#7777") { stream.Close(); return; }
                 long c_total = 0, c_list = 0, c_error = 0;
                 LogEvent("Starting Rebuild Screen Cache...");
                 EnableDisableControlsForLongScans(false);
@@ -85,7 +85,7 @@ namespace Cyvanor
                 Cursor.Current = Cursors.WaitCursor;
                 this.Update();
                 ScreenerRun = true;
-                nullstring = stream.ReadLine();
+                header = stream.ReadLine();
                 dataGridViewSymbolCatalog.Hide();
 
                 string sym;
@@ -97,11 +97,11 @@ namespace Cyvanor
                     String[] words = stream.ReadLine().Split(new[] { ';' });
                     sym = words[0];
                     string filename = PathScreener() + "Quote_" + sym + ".xml";
-                    string descript = words[1];
-                    string type = words[2];
-                    string ex = words[3];
-                    string sector = words[4];
-                    string industry = words[5];
+                    string sector = words[1];
+                    string index = words[2];
+                    string exchange = words[3];
+                    string companyName = words[4];
+                    string dividend = words[5];
                     toolStripProgressBar1.Value = i;
 
                     bool download_todays_data = true;
@@ -111,7 +111,7 @@ namespace Cyvanor
                             var strm = new StreamReader(filename);
                             string db = strm.ReadToEnd();
                             strm.Close();
-                            string prefix = "_Fetched_" + full;
+                            string prefix = "_Fetched_" + today;
                             if (db.Contains(prefix) ) {download_todays_data = false;}
                             }
                     }
@@ -125,7 +125,7 @@ namespace Cyvanor
                             {
                             var wsym = new StreamWriter(filename);
                             wsym.Write(rawquote);
-                            wsym.Write("\n\n_Fetched_" + full + "\n\n");
+                            wsym.Write("\n\n_Fetched_" + today + "\n\n");
                             wsym.Close();
                             labelScreenerStatus.Text = "Saving cached data for: " + sym;
                             }
@@ -161,7 +161,7 @@ namespace Cyvanor
                 stream.Close();
                 try
                     {
-                    labelScreenerStatus.Text = "Last fetch date: " + full;
+                    labelScreenerStatus.Text = "Last fetch date: " + today;
                     labelScreenerTime.Text = "Files: " + c_total.ToString() + " Fetched: " + c_list + " Errors: " + c_error;
                     toolStripProgressBar1.Value = 0;
                     buttonScreenerStop.Hide();
@@ -461,7 +461,7 @@ namespace Cyvanor
                 int row = dataGridViewScreen.SelectedRows[0].Index;
                 string thesymbol = dataGridViewScreen[0, row].Value.ToString();
                 SelectMasterSymbol(thesymbol);
-                tabControlEditSellRule1.SelectedIndex = 1; // select buy tab
+                tabControlMain.SelectedIndex = 1; // select prospects tab
             }
         }
         #endregion
@@ -483,7 +483,7 @@ namespace Cyvanor
         private System.Windows.Forms.LinkLabel linkLabelMarketTK;
         private System.Windows.Forms.Button buttonTradeEngine;
         private System.Windows.Forms.Label labelMarketClock;
-        private System.Windows.Forms.TabControl tabControlEditSellRule1;
+        private System.Windows.Forms.TabControl tabControlMain;
         private System.Windows.Forms.TabPage tabPageAccount;
         private System.Windows.Forms.DateTimePicker dateTimePickerAccountRefDate;
         private System.Windows.Forms.Label labelAccountRefDate;

@@ -153,7 +153,7 @@ namespace Cyvanor
 			this.flowLayoutPanel1.ResumeLayout(false);
 			this.panelBottom.ResumeLayout(false);
 			this.panelBottom.PerformLayout();
-			this.tabControlEditSellRule1.ResumeLayout(false);
+			this.tabControlMain.ResumeLayout(false);
 			this.tabPageAccount.ResumeLayout(false);
 			this.tabPageAccount.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewAccountHistory)).EndInit();

@@ -464,7 +464,7 @@ namespace Cyvanor
 			this.linkLabelTiingoPricing.TabIndex = 5;
 			this.linkLabelTiingoPricing.TabStop = true;
 			this.linkLabelTiingoPricing.Text = "www.Tiingo.com";
-			this.linkLabelTiingoPricing.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.linkLabelTiingoPricing.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelTiingoPricing_LinkClicked);
 			// 
 			// textBoxTiingoApiTest
 			// 

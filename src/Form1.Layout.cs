@@ -40,7 +40,7 @@ namespace Cyvanor
 			this.linkLabelMarketTK = new System.Windows.Forms.LinkLabel();
 			this.buttonTradeEngine = new System.Windows.Forms.Button();
 			this.labelMarketClock = new System.Windows.Forms.Label();
-			this.tabControlEditSellRule1 = new System.Windows.Forms.TabControl();
+			this.tabControlMain = new System.Windows.Forms.TabControl();
 			this.tabPageAccount = new System.Windows.Forms.TabPage();
 			this.dateTimePickerAccountRefDate = new System.Windows.Forms.DateTimePicker();
 			this.labelAccountRefDate = new System.Windows.Forms.Label();
@@ -450,7 +450,7 @@ namespace Cyvanor
 			this.labelScreenTotal = new System.Windows.Forms.Label();
 			this.flowLayoutPanel1.SuspendLayout();
 			this.panelBottom.SuspendLayout();
-			this.tabControlEditSellRule1.SuspendLayout();
+			this.tabControlMain.SuspendLayout();
 			this.tabPageAccount.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridViewAccountHistory)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridView12Month)).BeginInit();
@@ -556,7 +556,7 @@ namespace Cyvanor
 			this.panelBottom.Controls.Add(this.linkLabelMarketTK);
 			this.panelBottom.Controls.Add(this.buttonTradeEngine);
 			this.panelBottom.Controls.Add(this.labelMarketClock);
-			this.panelBottom.Controls.Add(this.tabControlEditSellRule1);
+			this.panelBottom.Controls.Add(this.tabControlMain);
 			this.panelBottom.Controls.Add(this.buttonHelp);
 			this.panelBottom.Dock = System.Windows.Forms.DockStyle.Top;
 			this.panelBottom.Location = new System.Drawing.Point(3, 3);
@@ -749,23 +749,23 @@ namespace Cyvanor
 			this.toolTip1.SetToolTip(this.labelMarketClock, "Market info from Ally.com\r\n\r\nDouble clck for Market Hours\r\n");
 			this.labelMarketClock.DoubleClick += new System.EventHandler(this.labelMarketClock_DoubleClick);
 			// 
-			// tabControlEditSellRule1
+			// tabControlMain
 			// 
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageAccount);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageProspects);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageScreener);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageGlobalRules);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageBuyRules);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageSellRules);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageSetup);
-			this.tabControlEditSellRule1.Controls.Add(this.tabPageLog);
-			this.tabControlEditSellRule1.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.tabControlEditSellRule1.Location = new System.Drawing.Point(0, 101);
-			this.tabControlEditSellRule1.Name = "tabControlEditSellRule1";
-			this.tabControlEditSellRule1.SelectedIndex = 0;
-			this.tabControlEditSellRule1.Size = new System.Drawing.Size(982, 550);
-			this.tabControlEditSellRule1.TabIndex = 13;
-			this.tabControlEditSellRule1.SelectedIndexChanged += new System.EventHandler(this.SellValueChanged);
+			this.tabControlMain.Controls.Add(this.tabPageAccount);
+			this.tabControlMain.Controls.Add(this.tabPageProspects);
+			this.tabControlMain.Controls.Add(this.tabPageScreener);
+			this.tabControlMain.Controls.Add(this.tabPageGlobalRules);
+			this.tabControlMain.Controls.Add(this.tabPageBuyRules);
+			this.tabControlMain.Controls.Add(this.tabPageSellRules);
+			this.tabControlMain.Controls.Add(this.tabPageSetup);
+			this.tabControlMain.Controls.Add(this.tabPageLog);
+			this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.tabControlMain.Location = new System.Drawing.Point(0, 101);
+			this.tabControlMain.Name = "tabControlMain";
+			this.tabControlMain.SelectedIndex = 0;
+			this.tabControlMain.Size = new System.Drawing.Size(982, 550);
+			this.tabControlMain.TabIndex = 13;
+			this.tabControlMain.SelectedIndexChanged += new System.EventHandler(this.SellValueChanged);
 			// 
 			// tabPageAccount
 			// 

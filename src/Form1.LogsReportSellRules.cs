@@ -213,7 +213,7 @@ namespace Cyvanor {
 		}
 		//////////////////////////////////////////////////////////////////////////////////////////
 		private void buttonHelp_Click(object sender, EventArgs e) {
-			int tabix = tabControlEditSellRule1.SelectedIndex;
+			int tabix = tabControlMain.SelectedIndex;
 			string which = "Welcome";
 
 			// Tab index 2 has no case, so it opens the Welcome page. The menu handlers below show
@@ -235,14 +235,14 @@ namespace Cyvanor {
 		private void linkLabelSetupAllyHelp_LinkClicked(object sender, EventArgs e) { DoHelp("Setup"); }
 		void helpManualToolStripMenuItem_Click(object sender, EventArgs e) { DoHelp("Welcome"); }
 		void exitToolStripMenuItem_Click(object sender, EventArgs e) { this.Close(); }
-		void accountToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 0; }
-		void prospectsToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 1; }
-		void screenerToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 2; }
-		void globalRulesToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 3; }
-		void buyRulesToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 4; }
-		void sellRulesToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 5; }
-		void setupToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 6; }
-		void logsToolStripMenuItem_Click(object sender, EventArgs e) { tabControlEditSellRule1.SelectedIndex = 7; }
+		void accountToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 0; }
+		void prospectsToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 1; }
+		void screenerToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 2; }
+		void globalRulesToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 3; }
+		void buyRulesToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 4; }
+		void sellRulesToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 5; }
+		void setupToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 6; }
+		void logsToolStripMenuItem_Click(object sender, EventArgs e) { tabControlMain.SelectedIndex = 7; }
 
 		void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
 			string status = "Please activate application";
@@ -297,14 +297,14 @@ namespace Cyvanor {
 		DateTime dateTime = DateTime.Now;
 		// The milliseconds in the timestamp keep report names distinct when reports are made in
 		// quick succession.
-		string sym =
+		string stamp =
 			string.Format("{0:D2}{1:D2}{2:D2}-{3:D2}{4:D2}{5:D2}-{6:D3}",
 			dateTime.Year, dateTime.Month, dateTime.Day,
 			dateTime.Hour, dateTime.Minute, dateTime.Second, dateTime.Millisecond);
 
 		string dt = dateTime.ToLongDateString() + "  " + dateTime.ToLongTimeString();
 		
-		string name = "Brirodor-BottomLine-" + sym + ".html";
+		string name = "Brirodor-BottomLine-" + stamp + ".html";
 		string filenameFqfn = PathReports() + name;
 		StreamWriter sw = new StreamWriter(filenameFqfn);
 
@@ -347,7 +347,7 @@ namespace Cyvanor {
 			// Both services must have passed setup before any quote or history is fetched.
 			if (!allyApi.hasPassed() || !tiingoApi.hasPassed()) {
 				MessageBox.Show("ALLY and/or Tiingo have not been setup yet.");
-				tabControlEditSellRule1.SelectedIndex = 6;
+				tabControlMain.SelectedIndex = 6;
 				return;
 			}
 
@@ -360,13 +360,13 @@ namespace Cyvanor {
 		// years are used.
 		int yearMinus1 = now.Year - 1;
 		int begin = yearMinus1 - 4;
-		string sym =
+		string stamp =
 			string.Format("{0:D2}{1:D2}{2:D2}-{3:D2}{4:D2}{5:D2}-{6:D3}",
 			now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second, now.Millisecond);
 
 		string dt = now.ToLongDateString() + "  " + now.ToLongTimeString();
 		
-		string name = "BrirodorProspectReport-" + sym + ".csv";
+		string name = "BrirodorProspectReport-" + stamp + ".csv";
 		RecentRepotFqfn = PathReports() + name;
 		StreamWriter sw = new StreamWriter(RecentRepotFqfn);
 		sw.WriteLine(dt);
@@ -510,7 +510,7 @@ namespace Cyvanor {
 				if(showMsg)
 					MessageBox.Show("Ally and/or Tiingo have not been setup.\n\nVisit Setup Tab and\n1) Verify the Ally Token, Keys and Account number are correct\n2) Verify the Tiingo APIKEY is correct"
 				, "Next Steps Perform Setup");
-				tabControlEditSellRule1.SelectedIndex = 6;
+				tabControlMain.SelectedIndex = 6;
 				return true;
 			}
 			return false;
@@ -633,7 +633,7 @@ namespace Cyvanor {
 				numericUpDownSellNextLossDays.Value = SL.NextLossDays;
 				numericUpDownSellNextLossPercentage.Value = (decimal)SL.NextLossPercentage;
 				numericUpDownSellFinalLossPercentage.Value = (decimal)SL.FinalLossPercentage;
-				numericUpDownSellRSIabove.Value	= (decimal)SL.RSIAbove;
+				numericUpDownSellRSIabove.Value	= SL.RSIAbove;
 				numericUpDownSellRSIPercent.Value = (decimal)SL.RSIPercentage;
 				comboBoxSellBollinger.SelectedIndex = SL.Bollinger;
 				numericUpDownSellBollPercentage.Value = (decimal)SL.BollPercentage;

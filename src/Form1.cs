@@ -322,7 +322,7 @@ namespace Cyvanor
         // App load and Symbol Cat search
         private void LoadMasterSymbolCatalog()
         {
-            StreamReader reader = new StreamReader((Stream)File.OpenRead(Form1.PathData() + "MasterSymbolCatalog.csv"));
+            StreamReader reader = new StreamReader(File.OpenRead(Form1.PathData() + "MasterSymbolCatalog.csv"));
             // The first line must equal this marker or nothing is loaded and the grid stays empty;
             // the second line is read and dropped.
             if (reader.ReadLine() != "140321#7777")
@@ -343,12 +343,11 @@ namespace Cyvanor
                     String field1 = fields[1];
                     String field2 = fields[2];
                     String field3 = fields[3];
-                    String localyahooUrlacrossFinciaPrettyDesc = null;
-                    String loHi52Pricebook = fields[4];
-                    localyahooUrlacrossFinciaPrettyDesc = fields[5];
+                    String companyName = fields[4];
+                    String dividend = fields[5];
                     // Fields 4 and 5 go into the grid in swapped order, so field 5 lands in grid
                     // column 4 and field 4 in grid column 5.
-                    dataGridViewSymbolCatalog.Rows.Add(field0, field1, field2, field3, localyahooUrlacrossFinciaPrettyDesc, loHi52Pricebook);
+                    dataGridViewSymbolCatalog.Rows.Add(field0, field1, field2, field3, dividend, companyName);
                     int MasterCatalogSize = 8310;
                     // Shown and scrolled only once the row count reaches 8310; a shorter catalog
                     // stays hidden until the Show after the loop.
@@ -542,11 +541,11 @@ namespace Cyvanor
                         if (bookDouble == 0.0)
                             bookDouble = 1.0;
 
-                        double asset = (clseDouble / bookDouble);
+                        double priceToBook = (clseDouble / bookDouble);
                         String beta = quote["beta"].InnerText;
 
                         // quoteStats
-                        quoteStats += String.Format("Open {0}\nHigh {1}\nLow  {2}\nClose {3}\nBook  {4}\nPrice/book = {5:N4}\nBeta {6}\n", opnd, high, low, clsd, book, asset, beta);
+                        quoteStats += String.Format("Open {0}\nHigh {1}\nLow  {2}\nClose {3}\nBook  {4}\nPrice/book = {5:N4}\nBeta {6}\n", opnd, high, low, clsd, book, priceToBook, beta);
 
                         String lo52Price = quote["wk52lo"].InnerText;
                         String lo52Date = quote["wk52lodate"].InnerText;
@@ -557,18 +556,17 @@ namespace Cyvanor
                         double hi52 = U.StringToDouble(hi52Price);
                         double hiLoRange = hi52 - lo52;
 
-                        // Dates come as yyyyMMdd and are rebuilt as yyyy-MM-dd before parsing. hd
-                        // holds the low date and ld the high date, despite the names.
-                        DateTime hd = DateTime.Parse(lo52Date.Substring(0, 4) + "-" + lo52Date.Substring(4, 2) + "-" + lo52Date.Substring(6, 2));
-                        DateTime ld = DateTime.Parse(hi52Date.Substring(0, 4) + "-" + hi52Date.Substring(4, 2) + "-" + hi52Date.Substring(6, 2));
+                        // Dates come as yyyyMMdd and are rebuilt as yyyy-MM-dd before parsing.
+                        DateTime lowDate = DateTime.Parse(lo52Date.Substring(0, 4) + "-" + lo52Date.Substring(4, 2) + "-" + lo52Date.Substring(6, 2));
+                        DateTime highDate = DateTime.Parse(hi52Date.Substring(0, 4) + "-" + hi52Date.Substring(4, 2) + "-" + hi52Date.Substring(6, 2));
                         
-                        quoteStats += String.Format("\n\n52 Wk Low  ${0}\nLow Date {1}\n\n52 Wk High ${2}\nHigh Date {3}\n", lo52Price, hd.ToString("yyyy-MM-dd"), hi52Price, ld.ToString("yyyy-MM-dd"));
+                        quoteStats += String.Format("\n\n52 Wk Low  ${0}\nLow Date {1}\n\n52 Wk High ${2}\nHigh Date {3}\n", lo52Price, lowDate.ToString("yyyy-MM-dd"), hi52Price, highDate.ToString("yyyy-MM-dd"));
 
                         // The day count is the absolute gap between the two dates, and at least 1
                         // so the per-day values never divide by zero.
-                        int days = ld.Subtract(hd).Days;
+                        int days = highDate.Subtract(lowDate).Days;
                         if (hi52Date.CompareTo(lo52Date) < 0)
-                            days = hd.Subtract(ld).Days;
+                            days = lowDate.Subtract(highDate).Days;
                         if (days == 0)
                             days = 1;
 
@@ -619,18 +617,18 @@ namespace Cyvanor
             int i = this.dataGridViewProspects.SelectedRows[0].Index;
 
             // Group is where Backtest will look to find the Buy Rule /  Sell Rule of the same group
-            String enableSym    = this.dataGridViewProspects[0, i].Value.ToString().ToUpper();
-            String displaySym   = this.dataGridViewProspects[2, i].Value.ToString().ToUpper();
+            String enableText  = this.dataGridViewProspects[0, i].Value.ToString().ToUpper();
+            String buyText     = this.dataGridViewProspects[2, i].Value.ToString().ToUpper();
 
-            // Only a row with both Enable and Display checked is backtested; the EndsWith tests
+            // Only a row with both Enable and Buy checked is backtested; the EndsWith tests
             // below are then always true.
-            if (enableSym.Equals("TRUE") && displaySym.Equals("TRUE"))
+            if (enableText.Equals("TRUE") && buyText.Equals("TRUE"))
             {
-                bool   isEnabled    = enableSym.EndsWith("TRUE");
+                bool   isEnabled    = enableText.EndsWith("TRUE");
                 String symbol       = this.dataGridViewProspects[1, i].Value.ToString().ToUpper();
                 String group        = this.dataGridViewProspects[3, i].Value.ToString().ToUpper();
-                bool   usePrettyDesc= displaySym.EndsWith("TRUE");
-                bool   useTAG       = this.dataGridViewProspects[4, i].Value.ToString().ToUpper().EndsWith("TRUE");
+                bool   enableBuy    = buyText.EndsWith("TRUE");
+                bool   enableSell   = this.dataGridViewProspects[4, i].Value.ToString().ToUpper().EndsWith("TRUE");
 
                 if (this.BTWin == null)
                     this.BTWin = new BackTestDlg(this);
@@ -642,9 +640,9 @@ namespace Cyvanor
                     sellLogic[j].LoadFile();
 
                 // globalLogic, sell, and allLogic passed back to BackTestDlg
-                this.BTWin.SetLogics(this.globalLogic, buyLogic[(Int32)(this.BuyGroupChar - 'A')], sellLogic[(Int32)(this.SellGroupChar - 'A')]);
+                this.BTWin.SetLogics(this.globalLogic, buyLogic[this.BuyGroupChar - 'A'], sellLogic[this.SellGroupChar - 'A']);
                 this.BTWin.Show();
-                this.BTWin.Symbol(isEnabled, symbol, usePrettyDesc, group, useTAG);
+                this.BTWin.Symbol(isEnabled, symbol, enableBuy, group, enableSell);
                 this.BTWin.DoBackTest();
                 this.BTWin.Focus();
             }
@@ -690,12 +688,12 @@ namespace Cyvanor
         {
             // Tab 4 and tab 5 are the pages the backtest opens on; the buy and sell menu items
             // differ only in this index.
-            tabControlEditSellRule1.SelectedIndex = 4;
+            tabControlMain.SelectedIndex = 4;
             BacktestOnChart();
         }
         private void RMBacktestSellMenuClick(object sender, EventArgs e)
         {
-            tabControlEditSellRule1.SelectedIndex = 5;
+            tabControlMain.SelectedIndex = 5;
             BacktestOnChart();
         }
         private void RMAllyQuoteClick(object sender, EventArgs e)
@@ -730,7 +728,7 @@ namespace Cyvanor
         }
         private void backtestToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tabControlEditSellRule1.SelectedIndex = 4;
+            tabControlMain.SelectedIndex = 4;
             BacktestOnChart();
         }
         private void dryRunToolStripMenuItem_Click(object sender, EventArgs e)
@@ -844,7 +842,7 @@ namespace Cyvanor
                     if (this.TradeEngineOffSeconds >= 30)
                         this.SpeedTick = 1;
                     else
-                        this.SpeedTick = (int)(30 - this.TradeEngineOffSeconds);
+                        this.SpeedTick = 30 - this.TradeEngineOffSeconds;
 
                     // Count Brirodor user numbers
                     WebGet("|://updates.example/als?a=R");
@@ -911,11 +909,7 @@ namespace Cyvanor
                 if (this.TradeEngineRun)
                 {
                     // Trade engine date range: two years up to the current date
-                    Int32 tuY = allyApi.year;
-                    Int32 tuM = allyApi.month;
-                    Int32 tuD = allyApi.date;
-
-                    DateTime tEn = new DateTime(tuY, tuM, tuD);
+                    DateTime tEn = new DateTime(allyApi.year, allyApi.month, allyApi.date);
                     DateTime tSt = tEn.AddYears(-2);
 
                     TradeEngine tradeEngine = new TradeEngine(this);
@@ -987,7 +981,7 @@ namespace Cyvanor
         /// Lists the buys of the selected holding: history rows for that symbol whose action starts
         /// with "Buy" and whose amount is negative.
         /// </summary>
-        private void RMAH_addDateClick(object sender, EventArgs e)
+        private void RMAH_ViewDatesClick(object sender, EventArgs e)
         {
             int nrh = this.dataGridViewAccountHistory.RowCount;
 
@@ -1015,7 +1009,7 @@ namespace Cyvanor
         private void dataGridViewAccountHoldings_MouseUp(object sender, MouseEventArgs e)
         {
             ContextMenu menuDyno = new ContextMenu();
-            menuDyno.MenuItems.Add("View Date(s)...", new EventHandler(RMAH_addDateClick));
+            menuDyno.MenuItems.Add("View Date(s)...", new EventHandler(RMAH_ViewDatesClick));
             menuDyno.MenuItems.Add("-");
             menuDyno.MenuItems.Add("Ally Quote...", new EventHandler(RMAH_AllyQuoteClick));
             if (e.Button == MouseButtons.Right)

@@ -87,7 +87,7 @@ namespace Cyvanor.Tests
                 DataGridView hold = App.Get<DataGridView>(f, "dataGridViewAccountHoldings");
                 Row(hold, 2, "KR").Selected = true;
                 string today = DateTime.Now.ToString("yyyy-MM-dd");
-                string dates = Assert.Single(App.Dialogs(d => App.Close(d), () => App.Click(f, "RMAH_addDateClick")));
+                string dates = Assert.Single(App.Dialogs(d => App.Close(d), () => App.Click(f, "RMAH_ViewDatesClick")));
                 Assert.Contains(today + " Buy 1.0 share of KR for $", dates);
                 Assert.Contains(today + " Buy 2.0 share of KR for $", dates);
 

@@ -50,7 +50,7 @@ namespace Cyvanor.Tests
             Form1 f = App.Start();
             try
             {
-                TabControl tabs = App.Get<TabControl>(f, "tabControlEditSellRule1");
+                TabControl tabs = App.Get<TabControl>(f, "tabControlMain");
                 var items = App.Get<ToolStripMenuItem>(f, "navigationToolStripMenuItem").DropDownItems.Cast<ToolStripItem>().Take(8).Cast<ToolStripMenuItem>().ToList();
                 MethodInfo cmdKey = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
                 for (int i = 7; i >= 0; i--)

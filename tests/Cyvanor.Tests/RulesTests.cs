@@ -32,7 +32,7 @@ namespace Cyvanor.Tests
                 App.Stop(f);
 
                 f = App.Start();
-                Assert.Equal("tabPageGlobalRules", App.Get<TabControl>(f, "tabControlEditSellRule1").SelectedTab.Name);
+                Assert.Equal("tabPageGlobalRules", App.Get<TabControl>(f, "tabControlMain").SelectedTab.Name);
                 Assert.Equal(300, App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value);
                 Assert.Equal("Execution scan rate 5 minutes", App.Get<Label>(f, "labelGlobalRate").Text);
                 Assert.Equal(700, App.Get<NumericUpDown>(f, "numericUpDownGloabMaxPositionSpend").Value);

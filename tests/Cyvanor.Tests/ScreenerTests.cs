@@ -35,7 +35,7 @@ namespace Cyvanor.Tests
                 Assert.InRange(first, 1, symbols - 1);
                 // The catalog, hidden for the scan, is back on the Prospects tab.
                 DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
-                TabControl tabs = App.Get<TabControl>(f, "tabControlEditSellRule1");
+                TabControl tabs = App.Get<TabControl>(f, "tabControlMain");
                 tabs.SelectedIndex = 1;
                 Assert.True(cat.Visible);
                 tabs.SelectedIndex = 2;

@@ -33,10 +33,10 @@ namespace Cyvanor.Tests
                 // hasPassed is false now: Refresh sends the user to Setup and leaves the grids alone.
                 DataGridView acct = App.Get<DataGridView>(f, "dataGridViewAccount");
                 acct.Rows.Clear();
-                App.Get<TabControl>(f, "tabControlEditSellRule1").SelectedIndex = 0;
+                App.Get<TabControl>(f, "tabControlMain").SelectedIndex = 0;
                 App.Click(f, "buttonAccountRefresh_Click");
                 Assert.Equal(0, acct.RowCount);
-                Assert.Equal(6, App.Get<TabControl>(f, "tabControlEditSellRule1").SelectedIndex);
+                Assert.Equal(6, App.Get<TabControl>(f, "tabControlMain").SelectedIndex);
 
                 Type(f, "CYVANORTESTCONSUMERKEY", "CYVANORTESTCONSUMERSECRET", "CYVANORTESTOAUTHTOKEN", "CYVANORTESTOAUTHSECRET", "38001234");
                 App.Click(f, "buttonAllySave_Click");

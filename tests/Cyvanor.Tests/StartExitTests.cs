@@ -24,13 +24,13 @@ namespace Cyvanor.Tests
                 DataGridView cat = App.Get<DataGridView>(f, "dataGridViewSymbolCatalog");
                 Assert.True(cat.RowCount > 30);
                 Assert.Equal("AAPL", cat[0, 0].Value);
-                Assert.Equal(8, App.Get<TabControl>(f, "tabControlEditSellRule1").TabCount);
+                Assert.Equal(8, App.Get<TabControl>(f, "tabControlMain").TabCount);
                 foreach (string d in new[] { Form1.PathLogs(), Form1.PathReports(), Form1.PathHistoric(), Form1.PathScreener() })
                     Assert.True(Directory.Exists(d), d);
                 Assert.Equal(120, App.Get<TrackBar>(f, "trackBarGlobalSpeed").Value);
                 Assert.Equal(new decimal[] { 62, 15, 1500, 550 }, new[] { "numericUpDownGlobalBuyHoldOff", "numericUpDownGlobalMaxPositions", "numericUpDownGloablMaxDaySpend", "numericUpDownGloabMaxPositionSpend" }.Select(n => App.Get<NumericUpDown>(f, n).Value));
                 Assert.Equal(new[] { 6, 6, 0 }, new[] { "comboBoxGlobalBuyLimitOrders", "comboBoxGlobalSellLimitOrders", "comboBoxGlobalStartTab" }.Select(n => App.Get<ComboBox>(f, n).SelectedIndex));
-                Assert.Equal(0, App.Get<TabControl>(f, "tabControlEditSellRule1").SelectedIndex);
+                Assert.Equal(0, App.Get<TabControl>(f, "tabControlMain").SelectedIndex);
                 Assert.Empty(Application.OpenForms.OfType<Splash>());
                 // A file of another format loads as the defaults.
                 File.WriteAllLines(Form1.PathData() + "GlobalRule.dat", new[] { "GL-old", "300", "1" });
