@@ -540,7 +540,7 @@ namespace Cyvanor
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
             }
         }
 
@@ -592,7 +592,7 @@ namespace Cyvanor
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message.ToString());
+                MessageBox.Show(e.Message);
             }
         }
 

@@ -60,12 +60,12 @@ namespace Cyvanor
                 label2.ForeColor = Color.Red;
         }
 
-        private void SetCounters(TradeEngine e)
+        private void SetCounters(TradeEngine engine)
         {
             labelABCCounts.Text = String.Format("A {0:D}\nB {1:D}\nC {2:d}",
-                e.RunningTotal_GroupCounters[0], e.RunningTotal_GroupCounters[1], e.RunningTotal_GroupCounters[2]);
+                engine.RunningTotal_GroupCounters[0], engine.RunningTotal_GroupCounters[1], engine.RunningTotal_GroupCounters[2]);
             labelDEFCounts.Text = String.Format("D {0:D}\nE {1:D}\nF {2:d}",
-                e.RunningTotal_GroupCounters[3], e.RunningTotal_GroupCounters[4], e.RunningTotal_GroupCounters[5]);
+                engine.RunningTotal_GroupCounters[3], engine.RunningTotal_GroupCounters[4], engine.RunningTotal_GroupCounters[5]);
         }
 
         private void buttonDryRunit_Click(object sender, EventArgs e)
@@ -123,7 +123,7 @@ namespace Cyvanor
             }
             catch (Exception err)
             {
-                MessageBox.Show(err.Message.ToString());
+                MessageBox.Show(err.Message);
             }
 
             // This is placed after the catch so the cursor resets whether the run fails or not.

@@ -832,7 +832,7 @@ namespace Cyvanor
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message.ToString());
+                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message);
                 return;
             }
             DateTime d = DateTime.Now;
@@ -874,7 +874,7 @@ namespace Cyvanor
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message.ToString());
+                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message);
                 return;
             }
             DateTime d = DateTime.Now;
@@ -907,7 +907,7 @@ namespace Cyvanor
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message.ToString());
+                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message);
                 return;
             }
             DateTime d = DateTime.Now;
@@ -944,7 +944,7 @@ namespace Cyvanor
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message.ToString());
+                MessageBox.Show("Close the application that has the report file open\n\n" + reportFile + "\n\n" + ex.Message);
                 return;
             }
             DateTime d = DateTime.Now;

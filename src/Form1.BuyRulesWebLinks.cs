@@ -296,11 +296,11 @@ namespace Cyvanor
             // leaves BL unchanged except for reloading it.
             Default4Dlg dlg = new Default4Dlg(this);
             dlg.ShowDialog();
-            int Level = dlg.Level();
+            int level = dlg.Level();
 
             // Shared base for every preset. The level cases below then override the moving
             // averages, RSI range, pattern, name and Enable.
-            if (Level > 0)
+            if (level > 0)
             {
                 BL.wk52Range = true;
                 // Keeps the two radio choices mutually exclusive.
@@ -315,7 +315,7 @@ namespace Cyvanor
                 BL.RsiCrossOAB = 0;
                 BL.RsiCrossValue = 30;
             }
-            switch (Level)
+            switch (level)
             {
                 case 1:
                     BL.MA1days = 5; BL.MA1se = 'S';

@@ -378,7 +378,6 @@ namespace Cyvanor
                             string yield = myquote["yield"].InnerText; // Dividend yield
                             if (!screenYield_any)
                             {
-                                double y = U.StringToDouble(yield);
                                 if (U.StringToDouble(yield) <= screenYield_number)
                                 { // outside 
                                     continue; // skip

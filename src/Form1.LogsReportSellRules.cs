@@ -97,30 +97,29 @@ namespace Cyvanor {
 			statusStrip1.Update();
 		}
 
-		public void LogEx(Exception ex1) {
+		public void LogEx(Exception ex) {
 			// Frame 0 of the exception's own trace is where it was thrown, so the file, method
 			// and line recorded are those of its origin, followed by its message.
-			StackFrame frame = new StackTrace(ex1, true).GetFrame(0);
+			StackFrame frame = new StackTrace(ex, true).GetFrame(0);
 			string lines = "File: " + frame.GetFileName();
 			lines += "\nMethod: " + frame.GetMethod().Name;
 			lines += "\nLine Number: " + frame.GetFileLineNumber();
-			lines += "\n" + ex1.Message.ToString();
+			lines += "\n" + ex.Message;
 
 			StreamWriter sw = null;
 			try {
 				DateTime dt = DateTime.Now;
-				string s = "";
-				s = dt.ToString("yyyy-MM-dd") + " " + dt.ToLongTimeString();
+				string s = dt.ToString("yyyy-MM-dd") + " " + dt.ToLongTimeString();
 				// The file is opened in append mode. Any failure here is swallowed, so error
 				// logging never throws back to the caller.
 				sw = new StreamWriter(PathLogs() + "Log_Errors.txt", true);
 				sw.WriteLine(s + lines);
 				sw.Close();
-			} catch (Exception ex12) { string exbug = ex12.ToString(); }
+			} catch (Exception) { }
 
 			// This second Close covers the path where the write failed after the writer opened.
 			// Closing an already closed writer does nothing.
-			try { sw.Close(); } catch (Exception ex) { string xxxexbug = ex.ToString(); }
+			try { sw.Close(); } catch (Exception) { }
 		}
 
 		public void LogEvent(string name) {
@@ -391,8 +390,8 @@ namespace Cyvanor {
 				// symbol is being fetched.
 				this.Update();
 
-				string symbols = dataGridViewProspects[1, i /*row*/].Value.ToString();
-				string xml = allyApi.xmlQuote(symbols);
+				string prospectSym = dataGridViewProspects[1, i /*row*/].Value.ToString();
+				string xml = allyApi.xmlQuote(prospectSym);
 				Progress(i, rowCount);
 				try {
 					XmlDocument xDoc = new XmlDocument();
@@ -405,10 +404,10 @@ namespace Cyvanor {
 					string error = root["error"].InnerText;
 
 					if (error == "Success") {
-						symbol.Load(symbols);
+						symbol.Load(prospectSym);
 
 						XmlElement quote = root["quotes"]["quote"];
-						string sym1 = quote["symbol"].InnerText;
+						string quoteSym = quote["symbol"].InnerText;
 						// Commas in the company name are replaced so the name stays in one CSV
 						// column.
 						string nam = quote["name"].InnerText.Replace(",", ";");
@@ -419,13 +418,13 @@ namespace Cyvanor {
 						string wk52lo = quote["wk52lo"].InnerText;
 						string wk52lodate = quote["wk52lodate"].InnerText;
 
-						double ilast = U.StringToDouble(last);
-						double i52hi = U.StringToDouble(wk52hi);
-						double i52lo = U.StringToDouble(wk52lo);
+						double dLast = U.StringToDouble(last);
+						double d52hi = U.StringToDouble(wk52hi);
+						double d52lo = U.StringToDouble(wk52lo);
 						// This is where the last price sits within the 52-week range, as a
 						// percent. For example, low 100, high 150 and last 120 give 40. Equal high
 						// and low make it non-finite.
-						double proxim = (ilast - i52lo)*100 / (i52hi - i52lo);
+						double proxim = (dLast - d52lo)*100 / (d52hi - d52lo);
 						string sproxim = string.Format("{0:N2}", proxim);
 						
 						string beta = quote["beta"].InnerText;
@@ -441,7 +440,7 @@ namespace Cyvanor {
 
                         int rsi = (int)symbol.Ind.rsi(ind, 21);
 
-                        sw.Write(sym1 + ",");
+                        sw.Write(quoteSym + ",");
 						sw.Write(nam + ",");
 						sw.Write(cl + ",");
 						sw.Write(last + ",");

@@ -134,7 +134,7 @@ namespace Cyvanor
         /// </summary>
         public string Backtest(BackTestDlg bt = null, DataGridView dgv = null)
         {
-            string oss = "";
+            string summary = "";
             // Kept huge while nothing is held so that any ratio worked out before a buy is near
             // zero.
             double price_bought = 1e99;
@@ -429,7 +429,7 @@ namespace Cyvanor
                 double strategyProfit = strategyProfitIfYouGotOut / price_first_day;
                 strategyProfit--;
 
-                oss += String.Format(
+                summary += String.Format(
                     "Buy/Hold {0:C2}..{1:C2} Range {2:C2} {3:P2}\n" +
                     "{4} Trades 1st Buy {5:C2} Last Sell {6:C2}\n" +
                     "PL: {7:C2} {8:P2}",
@@ -438,7 +438,7 @@ namespace Cyvanor
                     strategyProfitIfYouGotOut - price_first_day, strategyProfit);
             }
 
-            return (oss);
+            return (summary);
         }
 
         /// <summary>
